@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using QuartzTypeLib;
 using System.Resources;
 using System.IO.Ports;
 using System.Text;

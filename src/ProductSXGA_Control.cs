@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using QuartzTypeLib;
 
-using Common;
-using Common.Forms;
 
 namespace BrilaTec.Products{
     public partial class ProductSXGA_Control : UserControl, IProduct_Control{

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using DriverConfig;
-using DMD_GStreamer_CS_API;
 using System.Runtime.InteropServices;
 
 namespace BrilaTec.Products

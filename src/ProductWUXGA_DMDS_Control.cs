@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Digital;
 using System; 
 
 namespace BrilaTec.Products

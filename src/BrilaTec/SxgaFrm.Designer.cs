@@ -459,7 +459,7 @@ namespace BrilaTec
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
+            this.AutoSize = false;
             this.ClientSize = new System.Drawing.Size(981, 545);
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.tabControl1);

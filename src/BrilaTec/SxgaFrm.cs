@@ -10,7 +10,6 @@ using System.Timers;
 using System.Runtime.InteropServices;
 using System.IO;
 using System.IO.Ports;
-using BrilaTec.Language;
 using BrilaTec.Products;
 using System.Diagnostics;
 
@@ -469,8 +468,9 @@ namespace BrilaTec
                 port.PortName = portName;
                 comData.Dispose();
                 port.Open();
-                // This runs on every successful open and adds the handler to DataReceived each
-                // time.
+                // This runs on every successful open; the handler is taken off first, so that
+                // each reply reaches it once.
+                port.DataReceived -= new SerialDataReceivedEventHandler(SerialDataReceivedEventHandler);
                 port.DataReceived += new SerialDataReceivedEventHandler(SerialDataReceivedEventHandler);
                 port.ReadTimeout = 250;
 

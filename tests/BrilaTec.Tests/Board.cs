@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BrilaTec;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BrilaTec.Tests
+{
+    /// <summary>
+    /// The main window as Main makes it, with the product chosen and Ok pressed on COM1; the
+    /// board stand-in behind its port. Lines the board prints are gathered in Lines.
+    /// </summary>
+    public class Board : IDisposable
+    {
+        public readonly SxgaFrm Form;
+        readonly StringWriter lines = new StringWriter();
+        readonly TextWriter error = Console.Error;
+
+        public Board(string productKey = null)
+        {
+            Console.SetError(TextWriter.Synchronized(lines));
+            Form = new SxgaFrm();
+            Form.Show();
+            Application.DoEvents();
+            if (productKey != null)
+            {
+                Find<RadioButton>("radioButtonProduct_" + productKey).Checked = true;
+                Click("button2");
+            }
+        }
+
+        public string Lines
+        {
+            get { return lines.ToString(); }
+        }
+
+        public T Find<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true).Single();
+        }
+
+        public void Click(string button)
+        {
+            Find<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Answers the next message box with OK, and gives its text.
+        /// </summary>
+        public static string NextMessage(Action action)
+        {
+            string text = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+                if (box == null) return;
+                timer.Stop();
+                text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + box.Text;
+                box.Close();
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return text;
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            Console.SetError(error);
+        }
+    }
+}
