@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BrilaTec;
 using Xunit;
@@ -60,7 +61,7 @@ namespace BrilaTec.Tests
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
                 if (box == null) return;
                 timer.Stop();
-                text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + box.Text;
+                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                 box.Close();
             };
             timer.Start();

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BrilaTec.Products;
 using Xunit;
@@ -33,6 +36,71 @@ namespace BrilaTec.Tests
                 Assert.IsType<ProductSXGA_Control>(board.Find<TabPage>("tabPage1").Controls[0]);
                 Assert.Contains("Port Opened", board.Find<TextBox>("msgTxt").Text);
                 Assert.Contains("board: F\nboard: M\nboard: D\nboard: M\n", board.Lines.Replace("\r", ""));
+            }
+        }
+        static ToolStripMenuItem Menu(Board board, string name)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripMenuItem>> all = null;
+            all = items => items.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(all(i.DropDownItems)));
+            return all(board.Form.MainMenuStrip.Items).Single(i => i.Name == name);
+        }
+
+        [Fact]
+        public void CancelGoesBackToTheTabsOrAsksForAPort()
+        {
+            using (Board board = new Board("SXGA"))
+            {
+                Menu(board, "portPropertiesToolStripMenuItem").PerformClick();
+                Assert.True(board.Find<Panel>("panel3").Visible);
+                board.Click("cancelBtn");
+                Assert.False(board.Find<Panel>("panel3").Visible);
+                Assert.True(board.Find<TabControl>("tabControl1").Visible);
+            }
+            using (Board board = new Board())
+            {
+                typeof(SxgaFrm).GetField("portName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(board.Form, null);
+                Assert.Contains("Select For Open Port!", Board.NextMessage(() => board.Click("cancelBtn")));
+                Assert.False(board.Form.port.IsOpen);
+            }
+        }
+
+        [Fact]
+        public void ReopenedPortHandsEachReplyOnce()
+        {
+            using (Board board = new Board("SXGA"))
+            {
+                Menu(board, "portPropertiesToolStripMenuItem").PerformClick();
+                ((Button)board.Find<Panel>("panel3").Controls["button2"]).PerformClick();
+                Assert.True(board.Form.port.IsOpen);
+                board.Form.port.Write("DH\x05JAWM");
+                board.Form.rcvFlag = true;
+                board.Form.port.Write("R");
+                Assert.True(board.Form.waitForRead(2000));
+                board.Form.delay(400);
+                Assert.Equal(0x41, board.Form.data[0]);
+                Assert.DoesNotContain("Received only", board.Find<TextBox>("msgTxt").Text);
+            }
+        }
+
+        [Fact]
+        public void ProductsMenuSwitchesTheTab()
+        {
+            using (Board board = new Board("SXGA"))
+            {
+                Menu(board, "activeToolStripMenuItem_WUXGA_DMDS").PerformClick();
+                Assert.IsType<ProductWUXGA_DMDS_Control>(board.Find<TabPage>("tabPage1").Controls.Cast<Control>().Single());
+                Assert.Equal("WUXGA DM/DS", board.Find<TabPage>("tabPage1").Text);
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheProgram()
+        {
+            using (Board board = new Board("SXGA"))
+            {
+                Menu(board, "exitToolStripMenuItem").PerformClick();
+                Application.DoEvents();
+                Assert.True(board.Form.IsDisposed);
             }
         }
     }
