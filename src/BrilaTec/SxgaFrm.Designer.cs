@@ -179,6 +179,7 @@ namespace BrilaTec
             this.openBootloaderToolStripMenuItem.Name = "openBootloaderToolStripMenuItem";
             this.openBootloaderToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
             this.openBootloaderToolStripMenuItem.Text = "Upgrade";
+            this.openBootloaderToolStripMenuItem.Click += new System.EventHandler(this.openBootloaderToolStripMenuItem_Click);
             // 
             // testToolStripMenuItem
             // 

@@ -406,7 +406,7 @@ namespace BrilaTec
 
         private void cableConnectionGuideToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string fpath = Application.StartupPath + "\\SXGA V2 Cable Connection Guide.pdf";
+            string fpath = Path.Combine(Application.StartupPath, "SXGA V2 Cable Connection Guide.pdf");
             var process = new Process();
             process = System.Diagnostics.Process.Start("IExplore.exe", fpath);
         }

@@ -54,15 +54,23 @@ namespace BrilaTec.Tests
         /// </summary>
         public static string NextMessage(Action action)
         {
+            return NextForm("MessageBoxForm", box => (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box), action);
+        }
+
+        /// <summary>
+        /// Reads the next form of that type that the action opens, then closes it.
+        /// </summary>
+        public static string NextForm(string type, Func<Form, string> read, Action action)
+        {
             string text = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
-                if (box == null) return;
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type);
+                if (form == null) return;
                 timer.Stop();
-                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                box.Close();
+                text = read(form);
+                form.Close();
             };
             timer.Start();
             action();
