@@ -327,9 +327,9 @@ namespace BrilaTec.Products {
                 }
                 while (inData[0] != 0x02 || inData[2] == 0x07);
 
-                if (!((i == 0x0d) || (i == 0x0e) || (i == 0x0f)))
+                if (!((i == 0x0c) || (i == 0x0d) || (i == 0x0e)))
                 {
-                    if (i >= 16)
+                    if (i >= 15)
                     {
                         svgaoledTxt[i - 3].Text = string.Format("{0:X}", inData[4]);
                         svgaoledTxt[i - 3].BackColor = System.Drawing.Color.LightGreen;
