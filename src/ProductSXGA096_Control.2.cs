@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Timers;
 
 namespace BrilaTec.Products {
-	public partial class ProductI2_SXGA_Control : UserControl, IProduct_Control {
+	public partial class ProductSXGA096_Control : UserControl, IProduct_Control {
 
 		/// <summary>
 		/// Reads the crop settings back from the controller. The loop walks eight consecutive
@@ -138,9 +138,7 @@ namespace BrilaTec.Products {
 
 			caller.port.Write("W");
 			caller.delay(caller.delW);
-			// The register grid shows value + 1, not the value that was written. With 7F sent, the
-			// cell shows 80.
-			oledTxt[16].Text = (value + 1).ToString("X");
+			oledTxt[16].Text = value.ToString("X");
 
 			caller.port.Write("M");
 			brightNum.Enabled = true;
@@ -529,8 +527,7 @@ namespace BrilaTec.Products {
 		}
 
 		/// <summary>
-		/// Reads the eight FPGA registers into fpgaTxt and then decodes them with parseFpga. Each
-		/// pass sends the register letter "I" rather than the loop index.
+		/// Reads the eight FPGA registers into fpgaTxt and then decodes them with parseFpga.
 		/// </summary>
 		private void fpgaReadBtn_Click(object sender, EventArgs e) {
 			fpgaReadBtn.Enabled = false;
@@ -546,7 +543,7 @@ namespace BrilaTec.Products {
 			}
 
 			for (int i = 0; i < 8; i++) {
-				caller.port.Write("H" + Convert.ToChar("I"));
+				caller.port.Write("H" + Convert.ToChar(i));
 				caller.delay(caller.delH);
 				caller.rcvFlag = true;
 				caller.port.Write("R");
@@ -805,8 +802,8 @@ namespace BrilaTec.Products {
 				vmInterlacedRad.Checked = true;
 				vmProgressiveRad.Checked = false;
 			} else {
-				vmInterlacedRad.Checked = true;
-				vmProgressiveRad.Checked = false;
+				vmInterlacedRad.Checked = false;
+				vmProgressiveRad.Checked = true;
 			}
 
 			if (temp[4]) {

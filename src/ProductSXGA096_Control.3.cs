@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BrilaTec.Products
 {
-    public partial class ProductI2_SXGA_Control : UserControl, IProduct_Control
+    public partial class ProductSXGA096_Control : UserControl, IProduct_Control
     {
         private void buttonOutlineWrite_Click(object sender, EventArgs e)
         {
@@ -168,7 +168,7 @@ namespace BrilaTec.Products
             buttonOutlineRead.Enabled = true;
             // The preview is updated only after all three bytes arrive. Color.FromArgb needs each
             // component between 0 and 255, which a byte always meets.
-            textBoxIC.BackColor = Color.FromArgb(Convert.ToInt16(OCR.Value), Convert.ToInt16(OCG.Value), Convert.ToInt16(OCB.Value));
+            textBoxOC.BackColor = Color.FromArgb(Convert.ToInt16(OCR.Value), Convert.ToInt16(OCG.Value), Convert.ToInt16(OCB.Value));
         }
 
         private void buttonRangeRead_Click(object sender, EventArgs e)
@@ -207,9 +207,7 @@ namespace BrilaTec.Products
                 }
             }
             buttonRangeRead.Enabled = true;
-            // Range and outline reads share one preview box, so whichever read finished last sets
-            // its colour.
-            textBoxIC.BackColor = Color.FromArgb(Convert.ToInt16(RCR.Value), Convert.ToInt16(RCG.Value), Convert.ToInt16(RCB.Value));
+            textBoxRC.BackColor = Color.FromArgb(Convert.ToInt16(RCR.Value), Convert.ToInt16(RCG.Value), Convert.ToInt16(RCB.Value));
         }
 
         private void buttonDimFactorRead_Click(object sender, EventArgs e)

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace BrilaTec.Products
 {
-    public partial class ProductI2_SXGA_Control : UserControl, IProduct_Control
+    public partial class ProductSXGA096_Control : UserControl, IProduct_Control
     {
         /// <summary>
         /// Delegate type for callbacks that receive a single string argument.

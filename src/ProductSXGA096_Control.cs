@@ -6,9 +6,9 @@ using System.Windows.Forms;
 namespace BrilaTec.Products
 {
     /// <summary>
-    /// Summary description for ProductI2_SXGA_Control.
+    /// Summary description for ProductSXGA096_Control.
     /// </summary>
-    public partial class ProductI2_SXGA_Control : System.Windows.Forms.UserControl,IProduct_Control
+    public partial class ProductSXGA096_Control : System.Windows.Forms.UserControl,IProduct_Control
     {
         private System.Windows.Forms.TextBox[] oledTxt;
         private System.Windows.Forms.TextBox[] fpgaTxt;
@@ -261,7 +261,7 @@ namespace BrilaTec.Products
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        public ProductI2_SXGA_Control()
+        public ProductSXGA096_Control()
         {
             // This call is required by the Windows.Forms Designer.
             InitializeComponent();
