@@ -197,7 +197,7 @@ namespace System.IO.Ports
                     if (n < 2 || n < ("IOG".IndexOf(a) >= 0 ? 4 : 3)) return false;
                     break;
                 case 'P':
-                    if (n < 2 || n < (a == 'D' ? 3 : 5)) return false;
+                    if (n < 2 || n < (a == 'D' ? 3 : 6)) return false;
                     break;
                 case 'Z':
                     if (n < 2 || n < (a == 'C' ? 6 : a == 'P' ? 4 : a == 'T' ? 3 : 2)) return false;
