@@ -6,7 +6,7 @@ using System.Drawing.Imaging;
 
 namespace BrilaTec.Products
 {
-    public partial class ProductWVGA_Control : UserControl, IProduct_Control
+    public partial class ProductVGA_Control : UserControl, IProduct_Control
     {
         #region Private Functions
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BrilaTec.Products
 {
-    public partial class ProductWVGA_Control : UserControl, IProduct_Control
+    public partial class ProductVGA_Control : UserControl, IProduct_Control
     {
         /// <summary>
         /// The screen preview size in pixels, 213 by 170, with no margin.
@@ -275,7 +275,7 @@ namespace BrilaTec.Products
 
           private System.ComponentModel.IContainer components = null;
 
-          public ProductWVGA_Control()
+          public ProductVGA_Control()
         {
             InitializeComponent();
             
@@ -453,6 +453,11 @@ namespace BrilaTec.Products
                     caller.port.Write("M");
                     caller.delay(caller.delM);
                 }
+
+               /// <summary>
+               /// One string argument, for writeMsg to marshal itself onto the UI thread.
+               /// </summary>
+               public delegate void MyDelegate(string s);
 
                public void writeMsg(string s) {
                 // If called from a thread other than the UI thread, the same method is marshalled
