@@ -338,7 +338,7 @@ namespace BrilaTec.Products
             caller.delay(caller.delW);
 
             //update fields to show current values
-            oledTxt[16].Text = (val + 1).ToString("X");
+            oledTxt[16].Text = val.ToString("X");
 
             caller.port.Write("M");
 
@@ -798,7 +798,7 @@ namespace BrilaTec.Products
             }
 
             //write memory locations
-            for (int i = 0; i <= 6; i++)
+            for (int i = 0; i <= 8; i++)
             {
                 caller.port.Write("H" + Convert.ToChar(i));
                 caller.delay(caller.delH);
@@ -908,7 +908,7 @@ namespace BrilaTec.Products
             for (int i = 0; i <= 7; i++)
             {
                 //select register 
-                caller.port.Write("H" + Convert.ToChar("I"));
+                caller.port.Write("H" + Convert.ToChar(i));
                 caller.delay(caller.delH);
 
 
@@ -1321,15 +1321,13 @@ namespace BrilaTec.Products
 
             if (mode[5])
             {
-                // Both branches set interlaced, so bit 5 of FPGA register 1 does not change the
-                // mode shown.
                 vmInterlacedRad.Checked = true;
                 vmProgressiveRad.Checked = false;
             }
             else
             {
-                vmInterlacedRad.Checked = true;
-                vmProgressiveRad.Checked = false;
+                vmInterlacedRad.Checked = false;
+                vmProgressiveRad.Checked = true;
             }
 
             //resolution is bit 4

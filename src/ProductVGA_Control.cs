@@ -282,12 +282,10 @@ namespace BrilaTec.Products
         }
 
         private void ProductWVGA_Control_Load(object sender, EventArgs e) {
-            // The order of this array sets the index that setRegisters uses. oled9Txt and
-            // oled10Txt are placed last and oled450Txt sits between oled49Txt and oled51Txt, so an
-            // index does not equal the number in the field name. Any reordering here shifts every
-            // default value.
+            // The order of this array sets the index that setRegisters uses: index i is register
+            // i, and oled450Txt holds register 50.
             oledTxt = new[] {
-                oled0Txt, oled1Txt, oled2Txt, oled3Txt, oled4Txt, oled5Txt, oled6Txt, oled7Txt, oled8Txt, oled11Txt, oled12Txt, oled13Txt, oled14Txt, oled15Txt, oled16Txt, oled17Txt, oled18Txt, oled19Txt, oled20Txt, oled21Txt, oled22Txt, oled23Txt, oled24Txt, oled25Txt, oled26Txt, oled27Txt, oled28Txt, oled29Txt, oled30Txt, oled31Txt, oled32Txt, oled33Txt, oled34Txt, oled35Txt, oled36Txt, oled37Txt, oled38Txt, oled39Txt, oled40Txt, oled41Txt, oled42Txt, oled43Txt, oled44Txt, oled45Txt, oled46Txt, oled47Txt, oled48Txt, oled49Txt, oled450Txt, oled51Txt, oled52Txt, oled53Txt, oled9Txt, oled10Txt
+                oled0Txt, oled1Txt, oled2Txt, oled3Txt, oled4Txt, oled5Txt, oled6Txt, oled7Txt, oled8Txt, oled9Txt, oled10Txt, oled11Txt, oled12Txt, oled13Txt, oled14Txt, oled15Txt, oled16Txt, oled17Txt, oled18Txt, oled19Txt, oled20Txt, oled21Txt, oled22Txt, oled23Txt, oled24Txt, oled25Txt, oled26Txt, oled27Txt, oled28Txt, oled29Txt, oled30Txt, oled31Txt, oled32Txt, oled33Txt, oled34Txt, oled35Txt, oled36Txt, oled37Txt, oled38Txt, oled39Txt, oled40Txt, oled41Txt, oled42Txt, oled43Txt, oled44Txt, oled45Txt, oled46Txt, oled47Txt, oled48Txt, oled49Txt, oled450Txt, oled51Txt, oled52Txt, oled53Txt
             };
             // setFPGA writes by index into this array in this order: state, video mode, address,
             // low data, high data, LUT ready, sync polarity, ramp control.
@@ -376,7 +374,7 @@ namespace BrilaTec.Products
 
                 /// <summary>
                 /// Fills indices 0 to 52 of oledTxt with default two-digit hex text. The array
-                /// holds 54 boxes, so index 53 (oled10Txt) keeps whatever it had. It needs the Load
+                /// holds 54 boxes, so index 53 (oled53Txt) keeps whatever it had. It needs the Load
                 /// handler to have built the array first.
                 /// </summary>
                 private void setRegisters() {
