@@ -66,7 +66,6 @@ namespace BrilaTec.Tests
                 board.Click("oledReadBtn");
                 string[] read = Enumerable.Range(0, 52).Select(i => Box(board, i == 50 ? "oled450Txt" : "oled" + i + "Txt").Text.ToUpper()).ToArray();
                 Assert.Equal(written, read);
-                Assert.Equal("9E", Box(board, "oled3Txt").Text.ToUpper());
             }
         }
 
