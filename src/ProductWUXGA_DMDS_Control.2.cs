@@ -146,7 +146,7 @@ namespace BrilaTec.Products
             fpgaTxt[7].Text = "20";
         }
 
-        private void setRegisters()
+        private void setRegisters(TextBox[] oledTxt)
         {
             //set to factory defaults for cut and paste actions
 
@@ -601,7 +601,7 @@ namespace BrilaTec.Products
             caller.delay(caller.delO);
 
             // Brightness is capped at 0x7F before sending; only one byte of x reaches the port.
-            int x = caller.hex2Int(brightNum.Text);
+            int x = (int)brightNum.Value;
 
             if (x > 0x7F)
             {
@@ -616,9 +616,7 @@ namespace BrilaTec.Products
             caller.port.Write("W");
             caller.delay(caller.delW);
 
-            // The register box at index 20 shows x + 1, not the byte actually written, so it
-            // differs from the device by one.
-            oledTxt[20].Text = (x + 0x01).ToString("X");
+            oledTxt[20].Text = x.ToString("X");
 
             caller.port.Write("M");
             brightNum.Enabled = true;
@@ -744,7 +742,7 @@ namespace BrilaTec.Products
                 }
 
                 //Read from temp sensor and calculate the temprature to display
-                if (pos == 0x14)
+                if (pos == 0x18)
                 {
                     float tempC = 255;
                     // Converts the raw byte linearly onto 0 to 120 C: byte / 255 * 120, so 255
@@ -757,7 +755,7 @@ namespace BrilaTec.Products
                 }
 
                 //Special case for brightness slider
-                if (pos == 0x10)
+                if (pos == 0x14)
                 {
                     brightNum.Text = caller.byte2Hex(tmp);
                 }
@@ -806,9 +804,9 @@ namespace BrilaTec.Products
                 // boxes stay white.
                 oledTxt[pos].BackColor = Color.LightGreen;
 
-                if (pos == 16)  //special case for brightness
+                if (pos == 0x14)  //special case for brightness
                 {
-                    brightNum.Text = oledTxt[16].Text;
+                    brightNum.Text = oledTxt[0x14].Text;
                 }
             }
 
@@ -985,8 +983,7 @@ namespace BrilaTec.Products
 
             if (dispAdd5CRad.Checked == true) { caller.port.Write("O"); } else { caller.port.Write("D"); }
 
-            // The temperature is read from register 0x18, while the single-register read converts
-            // 0x14.
+            // The temperature is read from register 0x18, as the single-register read converts it.
             int pos = 0x18;
             caller.port.Write("H" + Convert.ToChar(pos));
             caller.delay(caller.delH);

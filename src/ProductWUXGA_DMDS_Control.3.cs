@@ -789,6 +789,7 @@ namespace BrilaTec.Products
             // 
             // brightNum1
             // 
+            brightNum1.Hexadecimal = true;
             brightNum1.Location = new Point(24, 21);
             brightNum1.Maximum = new decimal(new int[] { 127, 0, 0, 0 });
             brightNum1.Name = "brightNum1";
@@ -3205,6 +3206,7 @@ namespace BrilaTec.Products
             // 
             // brightNum
             // 
+            brightNum.Hexadecimal = true;
             brightNum.Location = new Point(24, 21);
             brightNum.Maximum = new decimal(new int[] { 127, 0, 0, 0 });
             brightNum.Name = "brightNum";

@@ -279,7 +279,7 @@ namespace BrilaTec.Products {
 		void oledCmb_SelectedIndexChanged(object sender, EventArgs e) {
 			//Goal: This will toggle the OLED panel resolution and the corresponding register settings.
 
-			setRegisters();
+			setRegisters(oledTxt);
 			setFPGA();
 
 			if(oledCmb.Text.Equals("WVGA")) {
@@ -402,7 +402,7 @@ namespace BrilaTec.Products {
 		private void oled1Cmb_SelectedIndexChanged(object sender, EventArgs e) {
 			//Goal: This will toggle the OLED panel resolution and the corresponding register settings.
 
-			setRegisters();
+			setRegisters(oled_1Txt);
 			setFPGA();
 
 			if(oled1Cmb.Text.Equals("WVGA")) {
@@ -464,7 +464,7 @@ namespace BrilaTec.Products {
 				
 				if(i == 0 && oledTxt[0].Text.Equals("FF")) {oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
 				if(i == 20) {
-					brightNum.Text = caller.byte2Hex(tmp);
+					brightNum1.Text = caller.byte2Hex(tmp);
 				}
 			}
 			caller.port.Write("M");
@@ -501,8 +501,8 @@ namespace BrilaTec.Products {
 				caller.delay(caller.delW);
 				oled_1Txt[i].BackColor = Color.LightGreen;
 
-				if(i == 16) {
-					brightNum.Text = oled_1Txt[16].Text;
+				if(i == 20) {
+					brightNum1.Text = oled_1Txt[20].Text;
 				}
 			}
 
@@ -548,14 +548,14 @@ namespace BrilaTec.Products {
 				}
 
 				if(regNum == 0 && oled_1Txt[0].Text.Equals("FF")) {sinChgTxt1.Text = "00"; oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
-				if(regNum == 20) { //IF reading the heat sink
+				if(regNum == 24) { //IF reading the heat sink
 					float fTemp = 255;
 					fTemp = tmp[0] / fTemp;
 					fTemp *= 120.0f;
 					tempFLbl.Text = string.Format("{0:00.00 C}", fTemp);
 				}
-				if(regNum == 16) { //If reading the brightness
-					brightNum.Text = caller.byte2Hex(tmp); //Update brightNum value to the just read brightness value.
+				if(regNum == 20) { //If reading the brightness
+					brightNum1.Text = caller.byte2Hex(tmp); //Update brightNum1 value to the just read brightness value.
 				}
 			}
 			caller.port.Write("M");
@@ -726,7 +726,7 @@ namespace BrilaTec.Products {
 
 			caller.delay(caller.delO);
 
-			int regVal = caller.hex2Int(brightNum1.Text);
+			int regVal = (int)brightNum1.Value;
 			if(regVal > 127) {regVal = 127;}
 
 			caller.port.Write("H" + Convert.ToChar(20));
@@ -738,7 +738,7 @@ namespace BrilaTec.Products {
 
 			caller.delay(caller.delW);
 
-			oled_1Txt[20].Text = (regVal+1).ToString("X");
+			oled_1Txt[20].Text = regVal.ToString("X");
 
 			caller.port.Write("M");
 			brightNum1.Enabled = true;
