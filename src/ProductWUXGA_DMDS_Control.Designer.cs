@@ -462,7 +462,7 @@ namespace BrilaTec.Products {
 					oled_1Txt[i].Text = caller.byte2Hex(tmp);
 				}
 				
-				if(i == 0 && oledTxt[0].Text.Equals("FF")) {oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
+				if(i == 0 && oled_1Txt[0].Text.Equals("FF")) {oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
 				if(i == 20) {
 					brightNum1.Text = caller.byte2Hex(tmp);
 				}

@@ -32,13 +32,14 @@ namespace BrilaTec.Tests
             {
                 string[] values = Enumerable.Range(0, 54).Select(i => (i * 3 + 1).ToString("x2")).ToArray();
                 for (int i = 0; i < 54; i++) board.Find<TextBox>("oled" + i + "Txt" + n[0]).Text = values[i];
+                board.Find<TextBox>("oled0Txt" + Other(n[0])).Text = "FF";
                 board.Click(n[2]);
                 Assert.Equal("3d", board.Find<NumericUpDown>(n[8]).Text);
                 board.Find<NumericUpDown>(n[8]).Text = "0";
                 board.Click(n[1]);
                 Assert.Equal(values, Grid(board, n[0]));
                 Assert.Equal("3d", board.Find<NumericUpDown>(n[8]).Text);
-                Assert.All(Grid(board, Other(n[0])), Assert.Empty);
+                Assert.Equal(new[] { "FF" }.Concat(Enumerable.Repeat("", 53)), Grid(board, Other(n[0])));
                 Assert.Equal("0", board.Find<NumericUpDown>(n[0] == "" ? "brightNum1" : "brightNum").Text);
             }
         }
