@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -91,6 +90,7 @@ namespace BrilaTec.Tests
             {
                 NumericUpDown brightness = board.Find<NumericUpDown>(n[8]);
                 brightness.Text = "33";
+                // Typed and Enter pressed.
                 typeof(NumericUpDown).GetMethod("ValidateEditText", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(brightness, null);
                 brightness.UpButton();
                 string lines = board.Lines.Replace("\r", "");
@@ -151,6 +151,7 @@ namespace BrilaTec.Tests
                 Assert.False(board.Find<GroupBox>("gammasSystemGrp").Enabled || board.Find<GroupBox>("gammasSystemGrp2").Enabled);
                 board.Find<RadioButton>("gammaEnabled").Checked = true;
                 Assert.True(board.Find<GroupBox>("gammasSystemGrp").Enabled && board.Find<GroupBox>("gammasSystemGrp2").Enabled);
+                // g, 'C' or 'A', 6
                 Assert.Contains("board: g4306\n", board.Lines.Replace("\r", ""));
                 Assert.Contains("board: g4106\n", board.Lines.Replace("\r", ""));
             }
