@@ -983,7 +983,7 @@ namespace BrilaTec.Products
 
             if (dispAdd5CRad.Checked == true) { caller.port.Write("O"); } else { caller.port.Write("D"); }
 
-            // The temperature is read from register 0x18, as the single-register read converts it.
+            // The temperature is read from register 0x18.
             int pos = 0x18;
             caller.port.Write("H" + Convert.ToChar(pos));
             caller.delay(caller.delH);
