@@ -104,8 +104,8 @@ namespace BrilaTec.Products {
 		}
 
 		/// <summary>
-		/// Writes brightness to display register 16. The hex text is parsed and capped at 127
-		/// before sending. Only the low byte of the int goes out, so values above 255 are cut down
+		/// Writes brightness to display register 16. The box's value is capped at 127 before
+		/// sending. Only the low byte of the int goes out, so values above 255 are cut down
 		/// to 8 bits.
 		/// </summary>
 		private void brightNum_ValueChanged(object sender, EventArgs e) {
@@ -123,7 +123,7 @@ namespace BrilaTec.Products {
 			caller.delay(caller.delO);
 
 			int value;
-			value = caller.hex2Int(brightNum.Text);
+			value = (int)brightNum.Value;
 			if (value > 127) {
 				value = 127;
 			}

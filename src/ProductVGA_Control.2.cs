@@ -315,7 +315,7 @@ namespace BrilaTec.Products
             caller.delay(caller.delO);
 
             //update label text
-            int val = caller.hex2Int(brightNum.Text);
+            int val = (int)brightNum.Value;
 
             //ensure max value is 127
             if (val > 127)

@@ -38,6 +38,9 @@ namespace BrilaTec.Tests
                 Assert.Equal(0x40, bright.Value);
                 Assert.Contains("board: H10\nboard: J40\nboard: W\n", board.Lines.Replace("\r", ""));
                 Assert.Equal("40", board.Find<TextBox>("oled16Txt").Text);
+                // The arrow sends the new value.
+                bright.UpButton();
+                Assert.Contains("board: J41\n", board.Lines.Replace("\r", ""));
             }
         }
 

@@ -100,6 +100,9 @@ namespace BrilaTec.Tests
                 typeof(UpDownBase).GetMethod("ValidateEditText", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bright, null);
                 Assert.Contains("board: O\nboard: H10\nboard: J20\nboard: W\n", board.Lines.Replace("\r", ""));
                 Assert.Equal("20", Box(board, "oled16Txt").Text);
+                // The arrow sends the new value.
+                bright.UpButton();
+                Assert.Contains("board: J21\n", board.Lines.Replace("\r", ""));
             }
         }
 
