@@ -543,9 +543,9 @@ namespace BrilaTec.Products
                 caller.port.Write("D");                                                    // OLED 0
             caller.delay(caller.delO);
 
-            // The spin box text is parsed as hex. Anything above 0x7F is clamped to 127 before it
-            // is sent, so 0xA0 becomes 0x7F.
-            int temp = caller.hex2Int(brightNum.Text);
+            // The spin box value is taken, not its text, which still shows the old value here.
+            // Anything above 0x7F is clamped to 127 before it is sent, so 0xA0 becomes 0x7F.
+            int temp = Decimal.ToInt32(brightNum.Value);
 
             if (temp > 127)
                 temp = 127;
@@ -560,9 +560,9 @@ namespace BrilaTec.Products
             caller.delay(caller.delW);
 
             
-            // The register field shows the clamped value plus one, in hex without zero padding. A
-            // value of 127 is shown as 80.
-            oledTxt[16].Text = (temp+1).ToString("X");
+            // The register field shows the clamped value, in hex without zero padding. A value of
+            // 127 is shown as 7F.
+            oledTxt[16].Text = (temp).ToString("X");
 
             caller.port.Write("M");
             brightNum.Enabled = true;

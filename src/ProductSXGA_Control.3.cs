@@ -675,7 +675,7 @@ namespace BrilaTec.Products
                 // The first two characters of the combo text are skipped, and the rest is parsed
                 // as the hex address.
                 int RegAdd = caller.hex2Int(sinchg_Cmb.Text.Substring(2));
-                oledTxt[RegAdd].Text = sinChg_Txt.Text;
+                oled_Txt[RegAdd].Text = sinChg_Txt.Text;
                 // Read address data
                 caller.port.Write("H" + Convert.ToChar(RegAdd));
                 caller.delay(caller.delH);
@@ -951,7 +951,7 @@ namespace BrilaTec.Products
             caller.delay(caller.delO);
 
 
-            int value = caller.hex2Int(bright_Num.Text);
+            int value = Decimal.ToInt32(bright_Num.Value);
             // Brightness is clamped to 127 so that the single byte sent stays within 0 to 0x7F.
             if (value > 127)
                 value = 127;
@@ -966,9 +966,9 @@ namespace BrilaTec.Products
             caller.port.Write("W");
             caller.delay(caller.delW);
 
-            // Index 16 is register 0x10, but the grid shows the value sent plus one, in hex
-            // without padding.
-            oled_Txt[16].Text = (value + 1).ToString("X");
+            // Index 16 is register 0x10, and the grid shows the value sent, in hex without
+            // padding.
+            oled_Txt[16].Text = (value).ToString("X");
             //Enter MENU mode
             caller.port.Write("M");
             bright_Num.Enabled = true;

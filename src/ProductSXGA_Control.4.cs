@@ -346,7 +346,7 @@ namespace BrilaTec.Products
             caller.port.Write("n");
             caller.delay(caller.delM);
             // Only the low byte of the scaled gamma value is sent, so products above 255 wrap.
-            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value) * CROP_OFFSET_OLED_1), 0, 1);
+            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * CROP_OFFSET_OLED_1)), 0, 1);
             caller.delay(caller.delM);
             caller.port.Write("M");
             caller.delay(caller.delM);
@@ -359,7 +359,7 @@ namespace BrilaTec.Products
         {
             caller.port.Write("n");
             caller.delay(caller.delM);
-            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value) * CROP_OFFSET_OLED_1), 0, 1);
+            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * CROP_OFFSET_OLED_1)), 0, 1);
             caller.delay(caller.delM);
             caller.port.Write("M");
             caller.delay(caller.delM);
@@ -479,7 +479,7 @@ namespace BrilaTec.Products
 			gammaValueLSB = (int)(gammaValue - (gammaValueMSB * 256));
 			caller.port.Write("D");
 			caller.delay(caller.delO);
-			caller.port.Write("D");
+			caller.port.Write("O");
 			caller.delay(caller.delM);
 			caller.port.Write("n");			//Hardware Gamma Control
 			caller.delay(caller.delM);

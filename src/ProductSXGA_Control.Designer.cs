@@ -1121,6 +1121,7 @@ namespace BrilaTec.Products
             this.gammaBlue2.TabIndex = 3;
             this.gammaBlue2.Text = "Blue";
             this.gammaBlue2.UseVisualStyleBackColor = true;
+            this.gammaBlue2.CheckedChanged += new System.EventHandler(this.gammaBlue2_CheckedChanged);
             //
             // gammaGreen2
             //
@@ -1131,6 +1132,7 @@ namespace BrilaTec.Products
             this.gammaGreen2.TabIndex = 2;
             this.gammaGreen2.Text = "Green";
             this.gammaGreen2.UseVisualStyleBackColor = true;
+            this.gammaGreen2.CheckedChanged += new System.EventHandler(this.gammaGreen2_CheckedChanged);
             //
             // gammaRed2
             //
@@ -1141,6 +1143,7 @@ namespace BrilaTec.Products
             this.gammaRed2.TabIndex = 1;
             this.gammaRed2.Text = "Red";
             this.gammaRed2.UseVisualStyleBackColor = true;
+            this.gammaRed2.CheckedChanged += new System.EventHandler(this.gammaRed2_CheckedChanged);
             //
             // gammaGlobal2
             //
@@ -1153,6 +1156,7 @@ namespace BrilaTec.Products
             this.gammaGlobal2.TabStop = true;
             this.gammaGlobal2.Text = "Global";
             this.gammaGlobal2.UseVisualStyleBackColor = true;
+            this.gammaGlobal2.CheckedChanged += new System.EventHandler(this.gammaGlobal2_CheckedChanged);
             //
             // groupBox26
             //
@@ -1628,6 +1632,7 @@ namespace BrilaTec.Products
             //
             // bright_Num
             //
+            this.bright_Num.Hexadecimal = true;
             this.bright_Num.Location = new System.Drawing.Point(77, 10);
             this.bright_Num.Maximum = new decimal(new int[] {
             127,
@@ -2790,6 +2795,7 @@ namespace BrilaTec.Products
             //
             // brightNum
             //
+            this.brightNum.Hexadecimal = true;
             this.brightNum.Location = new System.Drawing.Point(77, 10);
             this.brightNum.Maximum = new decimal(new int[] {
             127,
