@@ -17,7 +17,7 @@ namespace BrilaTec.Tests
             board.Form.port.Write(new byte[] { (byte)page, (byte)'H', (byte)register, (byte)'J', (byte)value, (byte)'W', (byte)'M' }, 0, 7);
         }
 
-        static string Tail(Board board)
+        static string Said(Board board)
         {
             return board.Lines.Replace("\r", "");
         }
@@ -135,9 +135,9 @@ namespace BrilaTec.Tests
             using (Board board = new Board("SXGA"))
             {
                 board.Find<RadioButton>(enable).Checked = true;
-                Assert.EndsWith("board: g65\n", Tail(board));
+                Assert.EndsWith("board: g65\n", Said(board));
                 board.Find<RadioButton>(disable).Checked = true;
-                Assert.EndsWith("board: g64\n", Tail(board));
+                Assert.EndsWith("board: g64\n", Said(board));
             }
         }
 
@@ -176,7 +176,7 @@ namespace BrilaTec.Tests
             using (Board board = new Board("SXGA"))
             {
                 board.Find<ComboBox>("gammaCmb" + oled).SelectedIndex = 2;
-                Assert.EndsWith("board: J02\nboard: " + command + "\nboard: M\n", Tail(board));
+                Assert.EndsWith("board: J02\nboard: " + command + "\nboard: M\n", Said(board));
                 Assert.Equal("86", board.Find<TextBox>("stateTxt").Text);
             }
         }
@@ -188,12 +188,12 @@ namespace BrilaTec.Tests
             {
                 board.Find<NumericUpDown>("SystemGammaNum").Value = 1.7m;
                 board.Click("gammaSystemBtn");
-                Assert.EndsWith("board: nAA4D\nboard: nAA4D\n", Tail(board));
+                Assert.EndsWith("board: nAA4D\nboard: nAA4D\n", Said(board));
                 board.Find<NumericUpDown>("SystemGammaNum2").Value = 1.7m;
                 board.Click("gammaSystemBtn2");
-                Assert.EndsWith("board: D\nboard: O\nboard: n00AA\n", Tail(board));
+                Assert.EndsWith("board: D\nboard: O\nboard: n00AA\n", Said(board));
                 board.Click("lutUpdateBtn");
-                Assert.EndsWith("board: U\nboard: M\n", Tail(board));
+                Assert.EndsWith("board: U\nboard: M\n", Said(board));
             }
         }
 
