@@ -545,7 +545,7 @@ namespace BrilaTec.Products
 
             // The spin box value is taken, not its text, which still shows the old value here.
             // Anything above 0x7F is clamped to 127 before it is sent, so 0xA0 becomes 0x7F.
-            int temp = Decimal.ToInt32(brightNum.Value);
+            int temp = (int)brightNum.Value;
 
             if (temp > 127)
                 temp = 127;

@@ -951,7 +951,7 @@ namespace BrilaTec.Products
             caller.delay(caller.delO);
 
 
-            int value = Decimal.ToInt32(bright_Num.Value);
+            int value = (int)bright_Num.Value;
             // Brightness is clamped to 127 so that the single byte sent stays within 0 to 0x7F.
             if (value > 127)
                 value = 127;
