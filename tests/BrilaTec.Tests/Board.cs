@@ -38,6 +38,15 @@ namespace BrilaTec.Tests
             get { return lines.ToString(); }
         }
 
+        /// <summary>
+        /// Stores value at register of page (D, O or F) on the board, as the program's own
+        /// register writes do.
+        /// </summary>
+        public void Store(char page, int register, int value)
+        {
+            Form.port.Write(new byte[] { (byte)page, (byte)'H', (byte)register, (byte)'J', (byte)value, (byte)'W', (byte)'M' }, 0, 7);
+        }
+
         public T Find<T>(string name) where T : Control
         {
             return (T)Form.Controls.Find(name, true).Single();

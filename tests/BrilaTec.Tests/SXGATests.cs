@@ -9,14 +9,6 @@ namespace BrilaTec.Tests
     /// </summary>
     public class SXGATests
     {
-        /// <summary>
-        /// Puts a value in a register page of the board, as the program's own register writes do.
-        /// </summary>
-        static void Hold(Board board, char page, int register, int value)
-        {
-            board.Form.port.Write(new byte[] { (byte)page, (byte)'H', (byte)register, (byte)'J', (byte)value, (byte)'W', (byte)'M' }, 0, 7);
-        }
-
         static string Said(Board board)
         {
             return board.Lines.Replace("\r", "");
@@ -27,7 +19,7 @@ namespace BrilaTec.Tests
         {
             using (Board board = new Board("SXGA"))
             {
-                Hold(board, 'D', 2, 0x12);
+                board.Store('D', 2, 0x12);
                 board.Click("versionBtn");
                 Assert.Equal("1.2", board.Find<TextBox>("versionTxt").Text);
             }
@@ -105,7 +97,7 @@ namespace BrilaTec.Tests
         {
             using (Board board = new Board("SXGA"))
             {
-                Hold(board, page, 0x14, 170);
+                board.Store(page, 0x14, 170);
                 board.Click(button);
                 Assert.Equal("80.00 F", board.Find<Label>(fahrenheit).Text);
                 Assert.Equal("26.67 C", board.Find<Label>(celsius).Text);
@@ -204,8 +196,8 @@ namespace BrilaTec.Tests
         {
             using (Board board = new Board("SXGA"))
             {
-                Hold(board, 'D', 12, 0x5A);
-                Hold(board, 'D', 20, 0x0B);
+                board.Store('D', 12, 0x5A);
+                board.Store('D', 20, 0x0B);
                 board.Click(button);
                 Assert.Equal("5a", board.Find<TextBox>(daOffset).Text);
                 Assert.Equal("0b", board.Find<TextBox>(idrf).Text);

@@ -72,7 +72,7 @@ namespace BrilaTec.Tests
                 Menu(board, "portPropertiesToolStripMenuItem").PerformClick();
                 ((Button)board.Find<Panel>("panel3").Controls["button2"]).PerformClick();
                 Assert.True(board.Form.port.IsOpen);
-                board.Form.port.Write("DH\x05JAWM");
+                board.Store('D', 5, 0x41);
                 board.Form.rcvFlag = true;
                 board.Form.port.Write("R");
                 Assert.True(board.Form.waitForRead(2000));

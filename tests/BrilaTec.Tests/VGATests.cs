@@ -9,15 +9,6 @@ namespace BrilaTec.Tests
 {
     public class VGATests
     {
-        /// <summary>
-        /// Stores value at register reg of page (D, O or F) on the board, as a board would hold it.
-        /// </summary>
-        static void Store(Board board, char page, int reg, int value)
-        {
-            byte[] bytes = { (byte)page, (byte)'H', (byte)reg, (byte)'J', (byte)value, (byte)'W', (byte)'M' };
-            board.Form.port.Write(bytes, 0, bytes.Length);
-        }
-
         static TextBox Box(Board board, string name)
         {
             return board.Find<TextBox>(name);
@@ -111,7 +102,7 @@ namespace BrilaTec.Tests
         {
             using (Board board = new Board("VGA"))
             {
-                Store(board, 'O', 0x14, 0x80);
+                board.Store('O', 0x14, 0x80);
                 board.Click("tempBtn");
                 Assert.Equal("60.24 F", board.Find<Label>("tempCLbl").Text);
                 Assert.Equal("15.69 C", board.Find<Label>("tempFLbl").Text);
@@ -158,7 +149,7 @@ namespace BrilaTec.Tests
         {
             using (Board board = new Board("VGA"))
             {
-                Store(board, 'D', 0x02, 0x23);
+                board.Store('D', 0x02, 0x23);
                 board.Click("versionBtn");
                 Assert.Equal("2.3", Box(board, "versionTxt").Text);
             }

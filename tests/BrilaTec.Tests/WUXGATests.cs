@@ -162,7 +162,7 @@ namespace BrilaTec.Tests
         {
             using (Board board = new Board("WUXGA_DMDS"))
             {
-                board.Form.port.Write("DH\x02J\x12WM");
+                board.Store('D', 2, 0x12);
                 board.Click("versionBtn");
                 Assert.Equal("1.2", board.Find<TextBox>("versionTxt").Text);
             }
