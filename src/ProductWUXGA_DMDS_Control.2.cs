@@ -203,6 +203,7 @@ namespace BrilaTec.Products
             oledTxt[50].Text = "02";
             oledTxt[51].Text = "0F";
             oledTxt[52].Text = "0F";
+            oledTxt[53].Text = "00";
         }
 
         //Loop to advance the follower address between all available transesters
@@ -781,7 +782,7 @@ namespace BrilaTec.Products
             int index = 0x00, pos = 0x00, btco = 0x00;
 
             // Indices 0 through 0x35 cover 54 boxes, so oledTxt must hold at least 54 entries;
-            // setRegisters fills only 0 to 52.
+            // setRegisters fills all of them.
             for (index = 0; index <= 0x35; index++)
             {
                 oledTxt[index].BackColor = Color.White;

@@ -77,6 +77,9 @@ namespace BrilaTec.Tests
                 Assert.Equal(new[] { "00", "00", "00", "9E", "9E", "10", "44" }, Grid(board, n[0]).Take(7));
                 Assert.Equal("0F", Grid(board, n[0])[52]);
                 Assert.All(Grid(board, Other(n[0])), Assert.Empty);
+                board.Click(n[2]);
+                Assert.EndsWith("board: H35\nboard: J00\nboard: W\nboard: M\n", board.Lines.Replace("\r", ""));
+                Assert.True(board.Find<Button>(n[2]).Enabled);
             }
         }
 
