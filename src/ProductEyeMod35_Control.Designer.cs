@@ -134,7 +134,7 @@ namespace BrilaTec.Products {
             byte[] buffer2 = new byte[6];
             int x = 0;
 
-            if ((Reg > 0x01) && (Reg < 0x0A))
+            if ((Reg > 0x00) && (Reg < 0x0A))
             {
                 x = Reg - 0x01 + 32;
             }

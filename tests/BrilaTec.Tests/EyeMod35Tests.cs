@@ -25,6 +25,8 @@ namespace BrilaTec.Tests
                 int sum = new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 13, 14, 15, 16, 17 }.Sum(i => 0x20 + i);
                 string lastEeprom = board.Lines.Split('\n').Last(l => l.StartsWith("board: frame 23"));
                 Assert.EndsWith(string.Format("3E {0:X2} 3F {1:X2} 03", sum & 0xFF, sum >> 8), lastEeprom.Trim());
+                // Register 0x01 is kept at EEPROM address 0x20.
+                Assert.Contains("board: frame 23 07 20 21 ", board.Lines);
 
                 foreach (string box in Boxes) board.Find<TextBox>(box).Text = "";
                 board.Click("buttonSVGAOLEDRead");
