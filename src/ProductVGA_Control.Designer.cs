@@ -1164,6 +1164,7 @@ namespace BrilaTec.Products
             this.label60.Text = "0x35";
             this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label60.UseCompatibleTextRendering = true;
+            this.label60.Visible = false;
             //
             // oled53Txt
             //
@@ -1172,6 +1173,7 @@ namespace BrilaTec.Products
             this.oled53Txt.Name = "oled53Txt";
             this.oled53Txt.Size = new System.Drawing.Size(37, 20);
             this.oled53Txt.TabIndex = 126;
+            this.oled53Txt.Visible = false;
             //
             // label57
             //
@@ -1183,6 +1185,7 @@ namespace BrilaTec.Products
             this.label57.Text = "0x34";
             this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label57.UseCompatibleTextRendering = true;
+            this.label57.Visible = false;
             //
             // tempGrp
             //
@@ -1256,6 +1259,7 @@ namespace BrilaTec.Products
             this.oled52Txt.Name = "oled52Txt";
             this.oled52Txt.Size = new System.Drawing.Size(37, 20);
             this.oled52Txt.TabIndex = 124;
+            this.oled52Txt.Visible = false;
             //
             // label58
             //

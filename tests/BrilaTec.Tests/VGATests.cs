@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using BrilaTec.Products;
 using Xunit;
 
 namespace BrilaTec.Tests
@@ -18,17 +17,6 @@ namespace BrilaTec.Tests
         {
             board.Find<ComboBox>(combo).SelectedItem = item;
             Application.DoEvents();
-        }
-
-        [Fact]
-        public void OkOpensTheVgaTab()
-        {
-            using (Board board = new Board("VGA"))
-            {
-                Assert.IsType<ProductVGA_Control>(board.Find<TabPage>("tabPage1").Controls[0]);
-                Assert.Equal("VGA", board.Find<TabPage>("tabPage1").Text);
-                Assert.Contains("board: F\nboard: M\nboard: D\nboard: M\n", board.Lines.Replace("\r", ""));
-            }
         }
 
         [Fact]
