@@ -6,16 +6,10 @@ namespace BrilaTec.Products
         {
             this.panelMain = new System.Windows.Forms.Panel();
             this.gammaGrp = new System.Windows.Forms.GroupBox();
-            this.gammasSystemGrp = new System.Windows.Forms.GroupBox();
-            this.gammaSystemTxt = new System.Windows.Forms.TextBox();
-            this.gammaSystemBtn = new System.Windows.Forms.Button();
             this.gammaPresentsGrp = new System.Windows.Forms.GroupBox();
             this.gammaCmb = new System.Windows.Forms.ComboBox();
             this.gammaWriteBtn = new System.Windows.Forms.Button();
             this.gammaReadBtn = new System.Windows.Forms.Button();
-            this.lutLoadBtn = new System.Windows.Forms.Button();
-            this.lutUpdateBtn = new System.Windows.Forms.Button();
-            this.lutReadBtn = new System.Windows.Forms.Button();
             this.gamma0Txt = new System.Windows.Forms.TextBox();
             this.gamma1Txt = new System.Windows.Forms.TextBox();
             this.gamma7Txt = new System.Windows.Forms.TextBox();
@@ -34,15 +28,7 @@ namespace BrilaTec.Products
             this.label2 = new System.Windows.Forms.Label();
             this.gamma7Lbl = new System.Windows.Forms.Label();
             this.gamma8Lbl = new System.Windows.Forms.Label();
-            this.ADGrp = new System.Windows.Forms.GroupBox();
-            this.ADBtn = new System.Windows.Forms.Button();
-            this.ADVoltTxt = new System.Windows.Forms.TextBox();
             this.button2 = new System.Windows.Forms.Button();
-            this.ADLowTxt = new System.Windows.Forms.TextBox();
-            this.ADHighTxt = new System.Windows.Forms.TextBox();
-            this.label26 = new System.Windows.Forms.Label();
-            this.label25 = new System.Windows.Forms.Label();
-            this.label24 = new System.Windows.Forms.Label();
             this.oledGrp = new System.Windows.Forms.GroupBox();
             this.dispAddGrp = new System.Windows.Forms.GroupBox();
             this.dispAdd5CRad = new System.Windows.Forms.RadioButton();
@@ -248,9 +234,7 @@ namespace BrilaTec.Products
             System.Windows.Forms.Label oledELbl = new System.Windows.Forms.Label();
             this.panelMain.SuspendLayout();
             this.gammaGrp.SuspendLayout();
-            this.gammasSystemGrp.SuspendLayout();
             this.gammaPresentsGrp.SuspendLayout();
-            this.ADGrp.SuspendLayout();
             this.oledGrp.SuspendLayout();
             this.dispAddGrp.SuspendLayout();
             this.sinRegGrp.SuspendLayout();
@@ -339,7 +323,7 @@ namespace BrilaTec.Products
             // panelMain
             //
             this.panelMain.Controls.Add(this.gammaGrp);
-            this.panelMain.Controls.Add(this.ADGrp);
+            this.panelMain.Controls.Add(this.button2);
             this.panelMain.Controls.Add(this.oledGrp);
             this.panelMain.Controls.Add(this.msgGrp);
             this.panelMain.Controls.Add(this.fpgaGrp);
@@ -356,13 +340,9 @@ namespace BrilaTec.Products
             //
             // gammaGrp
             //
-            this.gammaGrp.Controls.Add(this.gammasSystemGrp);
             this.gammaGrp.Controls.Add(this.gammaPresentsGrp);
             this.gammaGrp.Controls.Add(this.gammaWriteBtn);
             this.gammaGrp.Controls.Add(this.gammaReadBtn);
-            this.gammaGrp.Controls.Add(this.lutLoadBtn);
-            this.gammaGrp.Controls.Add(this.lutUpdateBtn);
-            this.gammaGrp.Controls.Add(this.lutReadBtn);
             this.gammaGrp.Controls.Add(this.gamma0Txt);
             this.gammaGrp.Controls.Add(this.gamma1Txt);
             this.gammaGrp.Controls.Add(this.gamma7Txt);
@@ -388,35 +368,6 @@ namespace BrilaTec.Products
             this.gammaGrp.TabStop = false;
             this.gammaGrp.Text = "Gamma Coefficients";
             this.gammaGrp.UseCompatibleTextRendering = true;
-            //
-            // gammasSystemGrp
-            //
-            this.gammasSystemGrp.Controls.Add(this.gammaSystemTxt);
-            this.gammasSystemGrp.Controls.Add(this.gammaSystemBtn);
-            this.gammasSystemGrp.Location = new System.Drawing.Point(174, 142);
-            this.gammasSystemGrp.Name = "gammasSystemGrp";
-            this.gammasSystemGrp.Size = new System.Drawing.Size(130, 51);
-            this.gammasSystemGrp.TabIndex = 24;
-            this.gammasSystemGrp.TabStop = false;
-            this.gammasSystemGrp.Text = "System Gamma";
-            this.gammasSystemGrp.UseCompatibleTextRendering = true;
-            //
-            // gammaSystemTxt
-            //
-            this.gammaSystemTxt.Location = new System.Drawing.Point(65, 22);
-            this.gammaSystemTxt.Name = "gammaSystemTxt";
-            this.gammaSystemTxt.Size = new System.Drawing.Size(52, 20);
-            this.gammaSystemTxt.TabIndex = 25;
-            //
-            // gammaSystemBtn
-            //
-            this.gammaSystemBtn.Location = new System.Drawing.Point(9, 19);
-            this.gammaSystemBtn.Name = "gammaSystemBtn";
-            this.gammaSystemBtn.Size = new System.Drawing.Size(50, 23);
-            this.gammaSystemBtn.TabIndex = 0;
-            this.gammaSystemBtn.Text = "Set";
-            this.gammaSystemBtn.UseCompatibleTextRendering = true;
-            this.gammaSystemBtn.UseVisualStyleBackColor = true;
             //
             // gammaPresentsGrp
             //
@@ -463,36 +414,6 @@ namespace BrilaTec.Products
             this.gammaReadBtn.UseCompatibleTextRendering = true;
             this.gammaReadBtn.UseVisualStyleBackColor = true;
             this.gammaReadBtn.Click += new System.EventHandler(this.gammaReadBtn_Click);
-            //
-            // lutLoadBtn
-            //
-            this.lutLoadBtn.Location = new System.Drawing.Point(256, 110);
-            this.lutLoadBtn.Name = "lutLoadBtn";
-            this.lutLoadBtn.Size = new System.Drawing.Size(75, 23);
-            this.lutLoadBtn.TabIndex = 20;
-            this.lutLoadBtn.Text = "Load From File";
-            this.lutLoadBtn.UseCompatibleTextRendering = true;
-            this.lutLoadBtn.UseVisualStyleBackColor = true;
-            //
-            // lutUpdateBtn
-            //
-            this.lutUpdateBtn.Location = new System.Drawing.Point(133, 110);
-            this.lutUpdateBtn.Name = "lutUpdateBtn";
-            this.lutUpdateBtn.Size = new System.Drawing.Size(75, 23);
-            this.lutUpdateBtn.TabIndex = 19;
-            this.lutUpdateBtn.Text = "Update LUT";
-            this.lutUpdateBtn.UseCompatibleTextRendering = true;
-            this.lutUpdateBtn.UseVisualStyleBackColor = true;
-            //
-            // lutReadBtn
-            //
-            this.lutReadBtn.Location = new System.Drawing.Point(9, 110);
-            this.lutReadBtn.Name = "lutReadBtn";
-            this.lutReadBtn.Size = new System.Drawing.Size(75, 23);
-            this.lutReadBtn.TabIndex = 18;
-            this.lutReadBtn.Text = "Read LUT";
-            this.lutReadBtn.UseCompatibleTextRendering = true;
-            this.lutReadBtn.UseVisualStyleBackColor = true;
             //
             // gamma0Txt
             //
@@ -648,44 +569,9 @@ namespace BrilaTec.Products
             this.gamma8Lbl.Text = "8";
             this.gamma8Lbl.UseCompatibleTextRendering = true;
             //
-            // ADGrp
-            //
-            this.ADGrp.Controls.Add(this.ADBtn);
-            this.ADGrp.Controls.Add(this.ADVoltTxt);
-            this.ADGrp.Controls.Add(this.button2);
-            this.ADGrp.Controls.Add(this.ADLowTxt);
-            this.ADGrp.Controls.Add(this.ADHighTxt);
-            this.ADGrp.Controls.Add(this.label26);
-            this.ADGrp.Controls.Add(this.label25);
-            this.ADGrp.Controls.Add(this.label24);
-            this.ADGrp.Location = new System.Drawing.Point(455, 303);
-            this.ADGrp.Name = "ADGrp";
-            this.ADGrp.Size = new System.Drawing.Size(305, 61);
-            this.ADGrp.TabIndex = 99;
-            this.ADGrp.TabStop = false;
-            this.ADGrp.Text = "A/D";
-            this.ADGrp.UseCompatibleTextRendering = true;
-            //
-            // ADBtn
-            //
-            this.ADBtn.Location = new System.Drawing.Point(200, 32);
-            this.ADBtn.Name = "ADBtn";
-            this.ADBtn.Size = new System.Drawing.Size(58, 23);
-            this.ADBtn.TabIndex = 6;
-            this.ADBtn.Text = "Get";
-            this.ADBtn.UseCompatibleTextRendering = true;
-            this.ADBtn.UseVisualStyleBackColor = true;
-            //
-            // ADVoltTxt
-            //
-            this.ADVoltTxt.Location = new System.Drawing.Point(116, 35);
-            this.ADVoltTxt.Name = "ADVoltTxt";
-            this.ADVoltTxt.Size = new System.Drawing.Size(49, 20);
-            this.ADVoltTxt.TabIndex = 5;
-            //
             // button2
             //
-            this.button2.Location = new System.Drawing.Point(183, 8);
+            this.button2.Location = new System.Drawing.Point(638, 311);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(101, 23);
             this.button2.TabIndex = 100;
@@ -693,50 +579,6 @@ namespace BrilaTec.Products
             this.button2.UseCompatibleTextRendering = true;
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button2_Click);
-            //
-            // ADLowTxt
-            //
-            this.ADLowTxt.Location = new System.Drawing.Point(61, 35);
-            this.ADLowTxt.Name = "ADLowTxt";
-            this.ADLowTxt.Size = new System.Drawing.Size(49, 20);
-            this.ADLowTxt.TabIndex = 4;
-            //
-            // ADHighTxt
-            //
-            this.ADHighTxt.Location = new System.Drawing.Point(6, 35);
-            this.ADHighTxt.Name = "ADHighTxt";
-            this.ADHighTxt.Size = new System.Drawing.Size(49, 20);
-            this.ADHighTxt.TabIndex = 3;
-            //
-            // label26
-            //
-            this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(119, 19);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(43, 17);
-            this.label26.TabIndex = 2;
-            this.label26.Text = "Voltage";
-            this.label26.UseCompatibleTextRendering = true;
-            //
-            // label25
-            //
-            this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(64, 19);
-            this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(25, 17);
-            this.label25.TabIndex = 1;
-            this.label25.Text = "Low";
-            this.label25.UseCompatibleTextRendering = true;
-            //
-            // label24
-            //
-            this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(9, 19);
-            this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(28, 17);
-            this.label24.TabIndex = 0;
-            this.label24.Text = "High";
-            this.label24.UseCompatibleTextRendering = true;
             //
             // oledGrp
             //
@@ -3081,10 +2923,7 @@ namespace BrilaTec.Products
             this.panelMain.ResumeLayout(false);
             this.gammaGrp.ResumeLayout(false);
             this.gammaGrp.PerformLayout();
-            this.gammasSystemGrp.ResumeLayout(false);
             this.gammaPresentsGrp.ResumeLayout(false);
-            this.ADGrp.ResumeLayout(false);
-            this.ADGrp.PerformLayout();
             this.oledGrp.ResumeLayout(false);
             this.oledGrp.PerformLayout();
             this.dispAddGrp.ResumeLayout(false);
