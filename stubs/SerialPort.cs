@@ -1,8 +1,8 @@
 // Stand-in for System.IO.Ports.SerialPort with the driver board behind it: no board is attached
 // here, and Mono's SerialPort raises no DataReceived. The project file compiles it in place of
-// System.dll's class outside Windows. It is the plain board model of shared/board-protocol.md:
-// register pages with a pointer and a held byte, gamma tables, thermal values and EyeMod35
-// frames. Each command it handles is printed as a line "board: ..." on standard error.
+// System.dll's class outside Windows. It is a plain board model: register pages with a pointer
+// and a held byte, gamma tables, thermal values and EyeMod35 frames. Each command it handles is
+// printed as a line "board: ..." on standard error.
 using System.Collections.Generic;
 using System.Text;
 using System.Threading;
