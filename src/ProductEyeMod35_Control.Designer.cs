@@ -162,8 +162,23 @@ namespace BrilaTec.Products {
 
         }
 
-        //Reads the current register value for SI
-        private byte ReadSingleValue(byte Register)
+        //Waits up to 2 s for count bytes of a reply; shows the communication error if they do not come
+        private bool waitForReply(int count)
+        {
+            System.DateTime end = System.DateTime.Now.AddMilliseconds(2000);
+            while (caller.port.BytesToRead < count)
+            {
+                if (System.DateTime.Now > end)
+                {
+                    System.Windows.Forms.MessageBox.Show("Communication Error: Please ensure that the USB Configuration cable is connected to the driver board.");
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        //Reads the current register value for SI; false if the board does not answer
+        private bool ReadSingleValue(byte Register, out byte Value)
         {
 
             byte[] buffer = new byte[6];
@@ -178,23 +193,25 @@ namespace BrilaTec.Products {
 
 
 
+            Value = 0;
             do
             {
 
                 caller.port.Write(buffer, 0, 6);
 
-                while (caller.port.BytesToRead < 5);
+                if (!waitForReply(5)) return false;
                 caller.port.Read(inData, 0, 5);
 
             } while (inData[0] != 0x02);
 
-            return inData[4];
+            Value = inData[4];
+            return true;
 
         }
 
         //Gets the Check Sum, copied over from SI
-        //SVr3-control checksum section
-        private void GetCheckSum()
+        //SVr3-control checksum section; false if the board does not answer
+        private bool GetCheckSum()
         {
             byte i, j;							//Check Sum Address Counter
             byte[] buffer = new byte[6];
@@ -218,7 +235,7 @@ namespace BrilaTec.Products {
                 {	//Keeps looping until string is sent and a recieve string is present
 
                     caller.port.Write(buffer, 0, 6);		//Sends out string
-                    while (caller.port.BytesToRead < 5) ;	//Once string is sent and port gets something in
+                    if (!waitForReply(5)) return false;	//Once string is sent and port gets something in
                     caller.port.Read(inData, 0, 6);
 
                 } while (inData[0] != 0x02 || inData[2] == 0x07);	//Keeps loop until it gets a good response or "EndRx"
@@ -230,6 +247,7 @@ namespace BrilaTec.Products {
 
             CSumInt = (((int)CheckSum[1]) << 8) | (int)CheckSum[0];
             caller.delay(350);
+            return true;
         }
 
         //Initial Register loading
@@ -322,7 +340,11 @@ namespace BrilaTec.Products {
                 do
                 {
                     caller.port.Write(buffer, 0, 6);
-                    while (caller.port.BytesToRead < 5);
+                    if (!waitForReply(5))
+                    {
+                        buttonSVGAOLEDRead.Enabled = true;
+                        return;
+                    }
                     caller.port.Read(inData, 0, 6);
                 }
                 while (inData[0] != 0x02 || inData[2] == 0x07);
@@ -360,7 +382,11 @@ namespace BrilaTec.Products {
             byte[] inData = new byte[6];
 
             //Start EEProm Write
-            GetCheckSum();
+            if (!GetCheckSum())
+            {
+                buttonSVGAOLEDWrite.Enabled = true;
+                return;
+            }
             buffer[0] = 0x02;
             buffer[1] = 0x21;
             buffer[2] = 0x03;
@@ -392,7 +418,11 @@ namespace BrilaTec.Products {
                 if (((buffer[3] > 0x00) && (buffer[3] < 0x0A)) || ((buffer[3] > 0x0F) && (buffer[3] < 0x15)))
                 {
                     caller.delay(50);
-                    CurrentData = ReadSingleValue(buffer[3]);
+                    if (!ReadSingleValue(buffer[3], out CurrentData))
+                    {
+                        buttonSVGAOLEDWrite.Enabled = true;
+                        return;
+                    }
                     INIT_USER_DATA = buffer[4];
                     CSumInt = (CSumInt - CurrentData + INIT_USER_DATA);
                     WriteToEEProm(buffer[3], INIT_USER_DATA);
@@ -527,7 +557,11 @@ namespace BrilaTec.Products {
 
                 caller.port.Write(buffer, 0, 6);
                 caller.rcvFlag = true;
-                while (caller.port.BytesToRead < 5) ;
+                if (!waitForReply(5))
+                {
+                    ReadSingle.Enabled = true;
+                    return;
+                }
                 caller.port.Read(inData, 0, 5);
 
             } while (inData[0] != 0x02);
@@ -569,7 +603,11 @@ namespace BrilaTec.Products {
 
                 caller.port.Write(buffer, 0, 6);
                 caller.rcvFlag = true;
-                while (caller.port.BytesToRead < 5) ;
+                if (!waitForReply(5))
+                {
+                    ReadSingle.Enabled = true;
+                    return;
+                }
                 caller.port.Read(inData, 0, 5);
 
             } while (inData[0] != 0x02);
@@ -597,12 +635,21 @@ namespace BrilaTec.Products {
             buffer[5] = 0x03;
 
             //Replacement of I2C Write for bootpak
-            GetCheckSum();
+            if (!GetCheckSum())
+            {
+                WriteSingle.Enabled = true;
+                return;
+            }
 
             caller.delay(100);
             //Read data already stored in the EEProm address, and subtract it from the checksum total
             byte INIT_USER_DATA2;
-            byte CurrentData2 = ReadSingleValue(buffer[3]);
+            byte CurrentData2;
+            if (!ReadSingleValue(buffer[3], out CurrentData2))
+            {
+                WriteSingle.Enabled = true;
+                return;
+            }
 
             INIT_USER_DATA2 = buffer[4];
             CSumInt = (CSumInt - CurrentData2 + INIT_USER_DATA2);
@@ -616,7 +663,11 @@ namespace BrilaTec.Products {
             {	//Read for verification 
 
                 caller.port.Write(buffer, 0, 6);		//Sends out string
-                while (caller.port.BytesToRead < 4);	//Once string is sent and port gets something in
+                if (!waitForReply(4))	//Once string is sent and port gets something in
+                {
+                    WriteSingle.Enabled = true;
+                    return;
+                }
                 caller.port.Read(inData, 0, 5);
 
             } while (inData[0] != 0x02 || inData[3] == 0x07); //Keeps loop until it gets a good response or "EndRx"

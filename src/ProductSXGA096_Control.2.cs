@@ -21,6 +21,7 @@ namespace BrilaTec.Products {
 			caller.port.Write("F");
 			caller.delay(caller.delO);
 			decimal temps = 0;
+			int retries = 0;
 			if (dispAdd5CRad.Checked) {
 				high = 49;
 			} else {
@@ -47,11 +48,12 @@ namespace BrilaTec.Products {
 					temps = 1279 - (Convert.ToDecimal(data[0]) + 1024);
 					if (temps == 0 || temps > 223) {
 						// On an invalid right value, cnt and i are both stepped back. The same
-						// register is then read again and the read counts as the 3rd again. The
-						// loop has no retry limit, so a device that keeps returning out-of-range
-						// bytes keeps it reading that register.
-						cnt = cnt - 1;
-						i = i - 1;
+						// register is then read again and the read counts as the 3rd again. It is
+						// read three times at most; then the right crop is left as it was.
+						if (++retries < 3) {
+							cnt = cnt - 1;
+							i = i - 1;
+						}
 					} else {
 						cropRightNum.Value = temps;
 					}

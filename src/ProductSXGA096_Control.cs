@@ -487,12 +487,14 @@ namespace BrilaTec.Products
         /// <summary>
         /// Splits the period typed in textScreenSaverPeriod into a high byte and a low byte after
         /// the "z" command. For example, 1000 gives upper = 3 and lower = 232 (3 * 256 + 232 =
-        /// 1000). Text that is not an integer makes Convert.ToInt32 throw before anything is sent.
+        /// 1000). Text that is not an integer is reported and nothing is sent.
         /// </summary>
         private void buttonScreenSaverWrite_Click(object sender, EventArgs e)
         {
-            int upper = Convert.ToInt32(textScreenSaverPeriod.Text) / 256;
-            int lower = Convert.ToInt32(textScreenSaverPeriod.Text) - upper * 256;
+            int period;
+            if (!int.TryParse(textScreenSaverPeriod.Text, out period)) { writeMsg("Error: You must enter a value"); return; }
+            int upper = period / 256;
+            int lower = period - upper * 256;
             caller.port.Write("z");
             // Only the first byte of each little-endian int goes out, which is its low 8 bits,
             // sent high part first. For periods above 65535 the high part does not fit in that
@@ -677,11 +679,10 @@ namespace BrilaTec.Products
 
                 };
                 val[0] = caller.data[0];
-                // Setting NumericUpDown.Value outside its Minimum..Maximum throws
-                // ArgumentOutOfRangeException. A byte above the limit set in
-                // radioXYEnable_CheckedChanged_1 therefore ends the read here.
-                if (j == 1) {posXNum.Value = Convert.ToDecimal(val[0]);}
-                else { if (j == 3) { posYNum.Value = Convert.ToDecimal(val[0]); }}
+                // A byte above the limit set in radioXYEnable_CheckedChanged_1 raises that limit, as
+                // NumericUpDown.Value outside Minimum..Maximum throws.
+                if (j == 1) {posXNum.Maximum = Math.Max(posXNum.Maximum, val[0]); posXNum.Value = Convert.ToDecimal(val[0]);}
+                else { if (j == 3) { posYNum.Maximum = Math.Max(posYNum.Maximum, val[0]); posYNum.Value = Convert.ToDecimal(val[0]); }}
 
                
 

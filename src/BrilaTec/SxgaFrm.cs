@@ -283,15 +283,14 @@ namespace BrilaTec
                     port.Close();
                 }
 
-                // Only COM1 to COM4 are mapped. Any other name, and the case where no port was
-                // open, becomes 1.
+                // COMn gives n. The case where no port was open becomes 1.
                 switch (COMM_Port)
                 {
                     case "COM1": comPortTemp = 1; break;
                     case "COM2": comPortTemp = 2; break;
                     case "COM3": comPortTemp = 3; break;
                     case "COM4": comPortTemp = 4; break;
-                    default: comPortTemp = 1; break;
+                    default: if (!short.TryParse(COMM_Port.Replace("COM", ""), out comPortTemp)) comPortTemp = 1; break;
                 }
 
 
@@ -310,7 +309,7 @@ namespace BrilaTec
                 {
                     if (exc.Message.ToLower().IndexOf("comdlg32.ocx") != -1)
                     {
-                        inCase = "%Systemroot%\\System32\\comdlg32.ocx";
+                        inCase = Environment.ExpandEnvironmentVariables("%Systemroot%\\System32\\comdlg32.ocx");
                         File.Copy("comdlg32.ocx", inCase);
                     }
                     else
@@ -329,7 +328,7 @@ namespace BrilaTec
                     {
                         if (exce.Message.ToLower().IndexOf("comdlg32.ocx") != -1)
                         {
-                            inCase = "%Systemroot%\\System32\\comdlg32.ocx";
+                            inCase = Environment.ExpandEnvironmentVariables("%Systemroot%\\System32\\comdlg32.ocx");
                             File.Copy("comdlg32.ocx", inCase);
                             Registar_Dlls(inCase);
 
@@ -419,7 +418,7 @@ namespace BrilaTec
 
         /// <summary>
         /// Reads addresses 0 to 255 one at a time. For each address it sends "H" followed by the
-        /// address as a character, then "E", and logs the reply byte. It stops at the first address
+        /// address as a byte, then "E", and logs the reply byte. It stops at the first address
         /// that gets no reply within 2 s. "M" is sent only after all 256 addresses were read.
         /// </summary>
         private void readFLASHToolStripMenuItem_Click(object sender, EventArgs e)
@@ -427,7 +426,7 @@ namespace BrilaTec
             int ii = 0;
             while (ii <= 255)
             {
-                port.Write("H" + Convert.ToChar(ii));
+                port.Write(new byte[] { (byte)'H', (byte)ii }, 0, 2);
                 // rcvFlag must be set before the request goes out, because the receive handler
                 // clears it and waitForRead waits only while it is set.
                 rcvFlag = true;
@@ -632,9 +631,8 @@ namespace BrilaTec
      }
 
      /// <summary>
-     /// Maps A–F and a–f to 10–15, and maps other accepted characters by subtracting '0'. The
-     /// result is shifted left by shift, so shift 4 makes the high nibble. Any other character
-     /// throws.
+     /// Maps A–F and a–f to 10–15, and 0–9 to 0–9. The result is shifted left by shift, so
+     /// shift 4 makes the high nibble. Any other character throws.
      /// </summary>
      private static byte FromCharacterToByte(Char character, int index, int shift = 0)
      {
@@ -649,7 +647,7 @@ namespace BrilaTec
                   value = (byte)(((value + 10 - 0x41) & 0xf) << shift);
              }
          }
-         else if ((41 < value) && (64 > value))
+         else if ((47 < value) && (58 > value))
            value = (byte)((value - 0x30) << shift);
          else throw new InvalidOperationException(String.Format("Character '{0}' at index '{1}' is not valid alphanumeric character.", character, index));
 
@@ -696,7 +694,7 @@ namespace BrilaTec
                 
                 port.DiscardInBuffer();
                 data = new byte[0];
-                rcvFlag = false;
+                // rcvFlag stays set, so waitForRead reports the failed read.
                 gammaRd = false;
             }
         }
@@ -737,6 +735,8 @@ namespace BrilaTec
             if (((RadioButton)sender).Checked)
             {
                 productKey = ((RadioButton)sender).Name.Replace("radioButtonProduct_", "");
+                foreach (ToolStripMenuItem item in productsToolStripMenuItem.DropDownItems)
+                    item.Checked = item.Name == "activeToolStripMenuItem_" + productKey;
             }
         }
 
@@ -763,7 +763,7 @@ namespace BrilaTec
             ToolStripMenuItem product = (ToolStripMenuItem)sender;
             for (int index = 0; index < productSubMenu.Length; index++)
             {
-                if (product.Name == productSubMenu[index].Name && !product.Checked)
+                if (product.Name == productSubMenu[index].Name)
                 {
                     product.Checked = true;
                 }

@@ -36,6 +36,21 @@ namespace BrilaTec.Tests
         }
 
         [Fact]
+        public void ReadAndWriteStopWhenTheBoardDoesNotAnswer()
+        {
+            using (Board board = new Board("EyeMod35"))
+            {
+                // A stray 0x02 leaves the board waiting for the rest of a frame: it answers none of the requests below.
+                board.Form.port.Write(new byte[] { 0x02 }, 0, 1);
+                Assert.Contains("Communication Error", Board.NextMessage(() => board.Click("buttonSVGAOLEDRead")));
+                Assert.True(board.Find<Button>("buttonSVGAOLEDRead").Enabled);
+                Assert.Contains("Communication Error", Board.NextMessage(() => board.Click("buttonSVGAOLEDWrite")));
+                Assert.True(board.Find<Button>("buttonSVGAOLEDWrite").Enabled);
+                Assert.DoesNotContain("board: frame 23", board.Lines);
+            }
+        }
+
+        [Fact]
         public void DefaultValuesRefillTheBoxes()
         {
             using (Board board = new Board("EyeMod35"))

@@ -83,13 +83,34 @@ namespace BrilaTec.Tests
         }
 
         [Fact]
-        public void ProductsMenuSwitchesTheTab()
+        public void ACutShortReplyIsAFailedRead()
         {
             using (Board board = new Board("SXGA"))
             {
+                // A two-byte read that gets one byte.
+                board.Form.gammaRd = true;
+                board.Form.rcvFlag = true;
+                board.Form.port.Write("R");
+                bool read = true;
+                Assert.Contains("Communication Error", Board.NextMessage(() => read = board.Form.waitForRead(2000)));
+                Assert.False(read);
+            }
+        }
+
+        [Fact]
+        public void ProductsMenuSwitchesTheTab()
+        {
+            using (Board board = new Board("EyeMod35"))
+            {
+                // The product chosen on the setup panel is the one checked in the menu.
+                Assert.Equal(new[] { "activeToolStripMenuItem_EyeMod35" },
+                    Menu(board, "productsToolStripMenuItem").DropDownItems.OfType<ToolStripMenuItem>().Where(i => i.Checked).Select(i => i.Name));
                 Menu(board, "activeToolStripMenuItem_WUXGA_DMDS").PerformClick();
                 Assert.IsType<ProductWUXGA_DMDS_Control>(board.Find<TabPage>("tabPage1").Controls.Cast<Control>().Single());
                 Assert.Equal("WUXGA DM/DS", board.Find<TabPage>("tabPage1").Text);
+                // Choosing the checked product again keeps it checked.
+                Menu(board, "activeToolStripMenuItem_WUXGA_DMDS").PerformClick();
+                Assert.True(Menu(board, "activeToolStripMenuItem_WUXGA_DMDS").Checked);
             }
         }
 
