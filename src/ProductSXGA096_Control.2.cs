@@ -250,7 +250,7 @@ namespace BrilaTec.Products {
 				}
 				// Register 0 reading FF is shown as 00. The same rule is applied in the full
 				// register read.
-				if (reg == 0 && oledTxt[0].Text.Equals("FF")) {
+				if (reg == 0 && oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase)) {
 					sinChgTxt.Text = "00";
 					oledTxt[0].Text = "00";
 				}
@@ -364,7 +364,7 @@ namespace BrilaTec.Products {
 				} else {
 					oledTxt[i].Text = caller.byte2Hex(data);
 				}
-				if (i == 0 && oledTxt[0].Text.Equals("FF")) {
+				if (i == 0 && oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase)) {
 					oledTxt[0].Text = "00";
 				}
 				if (i == 20 && data.Length > 0) {

@@ -20,8 +20,11 @@ namespace BrilaTec.Tests
                 Assert.Equal("26", box.Text);
                 board.Click("oledWriteBtn");
                 box.Text = "";
+                // Register 0 reading FF is shown as 00.
+                board.Store('D', 0, 0xFF);
                 board.Click("oledReadBtn");
                 Assert.Equal("26", box.Text);
+                Assert.Equal("00", board.Find<TextBox>("oled0Txt").Text);
                 Assert.Contains("board: H03\nboard: J26\nboard: W\n", board.Lines.Replace("\r", ""));
             }
         }
