@@ -501,6 +501,7 @@ namespace BrilaTec.Products
             caller.delay(caller.delO);
 
             decimal tempDecimal = 0;
+            int retries = 0;
 
             int i;
             if (dispAdd5CRad.Checked == true) { x = 0x31; } else { x = 0x21; }
@@ -528,14 +529,17 @@ namespace BrilaTec.Products
                     // The read-back byte is taken as the low byte of a value above 1024, so right
                     // crop = 1279 - (1024 + byte); a byte of 200 gives 1279 - 1224 = 55. A result
                     // of 0 or above 223 is treated as a bad read: both n and i step back so the
-                    // same address is read again, and this repeats until a value in range arrives
-                    // or a read times out.
+                    // same address is read again, at most three times in all; after that the box
+                    // keeps its value.
                     tempDecimal = 1279 - ((Convert.ToDecimal(tmp[0])) + (Convert.ToDecimal(1024)));
 
                     if(tempDecimal == 0 || tempDecimal > 223)
                     {
-                        n--;
-                        i--;
+                        if (++retries < 3)
+                        {
+                            n--;
+                            i--;
+                        }
                     }
                     else
                     {
@@ -676,7 +680,7 @@ namespace BrilaTec.Products
                     // movePoint steps the follower address one value at a time from 0 up to pos
                     // before the direct H write below selects pos itself.
                     movePoint(pos);
-                    oledTxt[pos].Text = sinChgTxt.Text;
+                    if (pos < oledTxt.Length) { oledTxt[pos].Text = sinChgTxt.Text; }
 
                     caller.port.Write("H");
                     // The address is written as one raw byte here, where other paths send it as a
@@ -713,10 +717,14 @@ namespace BrilaTec.Products
             {
                 int pos = caller.hex2Int(sinchgCmb.Text.Substring(2));
                 // The box is given the old text first and overwritten after a successful read; on
-                // a timeout it keeps that value.
-                oledTxt[pos].Text = sinChgTxt.Text;
+                // a timeout it keeps that value. A register past the grid (such as E6) is read
+                // into the single-change box only.
+                if (pos < oledTxt.Length) { oledTxt[pos].Text = sinChgTxt.Text; }
 
-                caller.port.Write("H" + Convert.ToChar(pos));
+                // The address goes out as one raw byte, as in the write, so that addresses
+                // above 7F are not sent as "?".
+                caller.port.Write("H");
+                caller.port.Write(BitConverter.GetBytes(pos), 0, 1);
                 caller.delay(caller.delH);
                 caller.rcvFlag = true;
                 caller.port.Write("r");      // the register of the display
@@ -727,7 +735,7 @@ namespace BrilaTec.Products
                 tmp[0] = caller.data[0];
 
                 sinChgTxt.Text = caller.byte2Hex(tmp);
-                oledTxt[pos].Text = caller.byte2Hex(tmp);
+                if (pos < oledTxt.Length) { oledTxt[pos].Text = caller.byte2Hex(tmp); }
 
                 if (caller.byte2Hex(tmp).Length < 2)
                 {
@@ -736,7 +744,7 @@ namespace BrilaTec.Products
                 }
 
                 // A read of FF from register 0 is shown as 00.
-                if( pos == 0 && oledTxt[0].Text.Equals("FF") )   //most likely not going to be used
+                if( pos == 0 && oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase) )   //most likely not going to be used
                 {
                     sinChgTxt.Text = "00";
                     oledTxt[0].Text = "00";
@@ -857,7 +865,7 @@ namespace BrilaTec.Products
                     oledTxt[pos].Text = caller.byte2Hex(tmp);
                 }
 
-                if( pos == 0 && oledTxt[0].Text.Equals("FF") )
+                if( pos == 0 && oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase) )
                 {
                     oledTxt[0].Text = "00";
                 }

@@ -462,7 +462,7 @@ namespace BrilaTec.Products {
 					oled_1Txt[i].Text = caller.byte2Hex(tmp);
 				}
 				
-				if(i == 0 && oled_1Txt[0].Text.Equals("FF")) {oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
+				if(i == 0 && oled_1Txt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase)) {oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
 				if(i == 20) {
 					brightNum1.Text = caller.byte2Hex(tmp);
 				}
@@ -527,10 +527,11 @@ namespace BrilaTec.Products {
 			}
 			else {
 				int regNum = caller.hex2Int(sinchg1Cmb.Text.Substring(2)); //Convert the selected value (hex) in sinchg1Cmb to integer
-				oled_1Txt[regNum].Text = sinChgTxt1.Text; //Store the value in oled_txt
+				if(regNum < oled_1Txt.Length) {oled_1Txt[regNum].Text = sinChgTxt1.Text;} //Store the value in oled_txt (a register past the grid, such as E6, only in sinChgTxt1)
 
-				//Setup and make the call
-				caller.port.Write("H" + Convert.ToChar(regNum));
+				//Setup and make the call (the address as one raw byte, as in the write, so that addresses above 7F are not sent as "?")
+				caller.port.Write("H");
+				caller.port.Write(BitConverter.GetBytes(regNum), 0, 1);
 				caller.delay(caller.delH);
 				caller.rcvFlag = true;
 				caller.port.Write("r");
@@ -539,7 +540,7 @@ namespace BrilaTec.Products {
 				//Recieve the data from the system (uses dummy tmp for byte ordering)
 				byte[] tmp = new byte[] { caller.data[0] };
 				sinChgTxt1.Text = caller.byte2Hex(tmp);
-				oled_1Txt[regNum].Text = caller.byte2Hex(tmp);
+				if(regNum < oled_1Txt.Length) {oled_1Txt[regNum].Text = caller.byte2Hex(tmp);}
 
 				//if only successful in reading one hex digit, add a 0
 				if(caller.byte2Hex(tmp).Length < 2) {
@@ -547,7 +548,7 @@ namespace BrilaTec.Products {
 					oled_1Txt[regNum].Text = "0" + caller.byte2Hex(tmp);
 				}
 
-				if(regNum == 0 && oled_1Txt[0].Text.Equals("FF")) {sinChgTxt1.Text = "00"; oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
+				if(regNum == 0 && oled_1Txt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase)) {sinChgTxt1.Text = "00"; oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
 				if(regNum == 24) { //IF reading the heat sink
 					float fTemp = 255;
 					fTemp = tmp[0] / fTemp;
@@ -596,7 +597,7 @@ namespace BrilaTec.Products {
 					int index = caller.hex2Int(sinchg1Cmb.Text.Substring(2));
 					int valTwo = caller.hex2Int(sinChgTxt1.Text);
 					movePoint(index); //Change point selection (Needed as of E1. WORKAROUND to fix DMDS "fault" of changing point selection.)
-					oled_1Txt[index].Text = sinChgTxt1.Text;
+					if(index < oled_1Txt.Length) {oled_1Txt[index].Text = sinChgTxt1.Text;}
 
 					caller.port.Write("H");
 					caller.port.Write(BitConverter.GetBytes(index), 0, 1);

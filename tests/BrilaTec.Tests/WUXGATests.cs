@@ -46,6 +46,23 @@ namespace BrilaTec.Tests
         [Theory]
         [InlineData(Oled1)]
         [InlineData(Oled2)]
+        public void Register0ReadAsFFIsShownAs00(string oled)
+        {
+            string[] n = oled.Split('|');
+            using (Board board = new Board("WUXGA_DMDS"))
+            {
+                board.Store(n[9][0], 0, 0xFF);
+                board.Click(n[1]);
+                Assert.Equal("00", Grid(board, n[0])[0]);
+                board.Find<ComboBox>(n[4]).SelectedItem = "0x0";
+                board.Click(n[6]);
+                Assert.Equal("00", board.Find<TextBox>(n[5]).Text);
+            }
+        }
+
+        [Theory]
+        [InlineData(Oled1)]
+        [InlineData(Oled2)]
         public void SingleWriteThenReadOfRegister14GivesBackTheBrightness(string oled)
         {
             string[] n = oled.Split('|');
@@ -62,6 +79,28 @@ namespace BrilaTec.Tests
                 Assert.Equal("2A", board.Find<NumericUpDown>(n[8]).Text.ToUpper());
                 Assert.Equal(temperature, board.Find<Label>("tempFLbl").Text);
                 Assert.Equal("0", board.Find<NumericUpDown>(n[0] == "" ? "brightNum1" : "brightNum").Text);
+            }
+        }
+
+        [Theory]
+        [InlineData(Oled1)]
+        [InlineData(Oled2)]
+        public void SingleWriteAndReadPastTheGridUseTheSingleChangeBox(string oled)
+        {
+            string[] n = oled.Split('|');
+            using (Board board = new Board("WUXGA_DMDS"))
+            {
+                board.Find<ComboBox>(n[4]).Text = "0x40";
+                board.Find<TextBox>(n[5]).Text = "2B";
+                board.Click(n[7]);
+                board.Find<TextBox>(n[5]).Text = "";
+                board.Click(n[6]);
+                Assert.Equal("2B", board.Find<TextBox>(n[5]).Text.ToUpper());
+                board.Store(n[9][0], 0xE6, 0x5A);
+                board.Find<ComboBox>(n[4]).Text = "0xE6";
+                board.Click(n[6]);
+                Assert.Equal("5A", board.Find<TextBox>(n[5]).Text.ToUpper());
+                Assert.All(Grid(board, n[0]), Assert.Empty);
             }
         }
 
