@@ -745,6 +745,11 @@ namespace BrilaTec.Products
 
         private void oledWriteBtn_Click(object sender, EventArgs e)
         {
+            // An empty box, as the boxes are at start or after a timed-out read, stops the write
+            // before anything is sent.
+            for (int k = 0; k <= 23; k++)
+                if (oledTxt[k].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
             oledWriteBtn.Enabled = false;
             caller.port.Write("D");
             caller.delay(caller.delO);
@@ -992,6 +997,10 @@ namespace BrilaTec.Products
        {
            int high, low;
            int i;
+
+           // An empty box, as a timed-out read leaves it, stops the write before anything is sent.
+           for (i = 0; i <= 8; i++)
+               if (gammaTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
 
            if (gammaGlobal.Checked == true)
            {

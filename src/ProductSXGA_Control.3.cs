@@ -117,6 +117,11 @@ namespace BrilaTec.Products
         }
         private void fpgaWriteBtn_Click(object sender, System.EventArgs e)
         {
+            // An empty box, as the boxes are at start or after a timed-out read, stops the write
+            // before anything is sent.
+            for (int i = 0; i <= 7; i++)
+                if (fpgaTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
             fpgaWriteBtn.Enabled = false;
             //Display OFF
             caller.port.Write("F");
@@ -125,6 +130,10 @@ namespace BrilaTec.Products
             // Enter Menu mode
             caller.port.Write("M");
             caller.delay(caller.delM);
+
+            //Enter FPGA mode
+            caller.port.Write("F");
+            caller.delay(caller.delF);
 
 			// Erase all in display
 			for (int i=0; i<=7; i++)
@@ -605,6 +614,11 @@ namespace BrilaTec.Products
         }
         private void oled_WriteBtn_Click(object sender, System.EventArgs e)
         {
+            // An empty box, as the boxes are at start or after a timed-out read, stops the write
+            // before anything is sent.
+            for (int i = 0; i <= 23; i++)
+                if (oled_Txt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
             oled_WriteBtn.Enabled = false;
             // Display OFF
             caller.port.Write("D");
@@ -815,7 +829,7 @@ namespace BrilaTec.Products
             caller.delay(caller.delM);
 
             caller.port.Write("g");
-            caller.port.Write("1");
+            caller.port.Write("0");
         }
         private void radioTest_ColorBars_CheckedChanged(object sender, System.EventArgs e)
         {

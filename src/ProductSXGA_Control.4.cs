@@ -124,19 +124,21 @@ namespace BrilaTec.Products
 		private void RCR_ValueChanged(object sender, EventArgs e)
 		{
 			textBoxRC.BackColor = Color.FromArgb(Decimal.ToInt32(RCR.Value), Decimal.ToInt32(RCG.Value), Decimal.ToInt32(RCB.Value));
-			// Only the red handler also writes, so changing red sends all three range colours at
-			// once, while green and blue changes only repaint the preview.
+			// Each channel handler also writes, so changing any channel sends all three range
+			// colours at once, and setting red, green and blue in turn ends with all three new.
 			buttonRangeWrite_Click(sender, e);
 		}
 
 		private void RCG_ValueChanged(object sender, EventArgs e)
 		{
 			textBoxRC.BackColor = Color.FromArgb(Decimal.ToInt32(RCR.Value), Decimal.ToInt32(RCG.Value), Decimal.ToInt32(RCB.Value));
+			buttonRangeWrite_Click(sender, e);
 		}
 
 		private void RCB_ValueChanged(object sender, EventArgs e)
 		{
 			textBoxRC.BackColor = Color.FromArgb(Decimal.ToInt32(RCR.Value), Decimal.ToInt32(RCG.Value), Decimal.ToInt32(RCB.Value));
+			buttonRangeWrite_Click(sender, e);
 		}
 
 		private void button5_Click(object sender, EventArgs e)
@@ -161,7 +163,7 @@ namespace BrilaTec.Products
 			caller.port.Write("R");		// Send opcode instruction
 			caller.delay(caller.delM);
 
-			for (int i = 0; i < 2; i++)	// Reads range color
+			for (int i = 0; i < 3; i++)	// Reads range color
 			{
 				caller.rcvFlag = true;
 				if (!caller.waitForRead(2000)) { buttonRangeRead.Enabled = true; return; }
@@ -409,6 +411,10 @@ namespace BrilaTec.Products
 			int gammaValueMSB;
 			int gammaValueLSB;
 			
+			// An empty box, as a timed-out read leaves it, stops the write before anything is sent.
+			for (int k = 0; k <= 8; k++)
+				if (gammaTxt2[k].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
 			if (gammaGlobal2.Checked) { caller.port.Write("0"); caller.delay(caller.delF); }
 			else if (gammaRed2.Checked) { caller.port.Write("1"); caller.delay(caller.delF); }
 			else if (gammaGreen2.Checked) { caller.port.Write("2"); caller.delay(caller.delF); }
@@ -426,8 +432,8 @@ namespace BrilaTec.Products
 			{
 				caller.port.Write("H" + Convert.ToChar(i));
 				caller.delay(caller.delH);
-				// Convert.ToInt32 throws on an empty or non-numeric box, which leaves that point
-				// and the later ones white and this button disabled.
+				// Convert.ToInt32 throws on a non-numeric box, which leaves that point and the
+				// later ones white and this button disabled.
 				gammaValueMSB = Convert.ToInt32(gammaTxt2[i].Text) / 256;
 				// The point is split the same way it is read back, high byte first; 1000 gives 3
 				// and 232.
@@ -550,6 +556,7 @@ namespace BrilaTec.Products
             // these for the first panel and "s" for the second.
             caller.port.Write("H" + Convert.ToChar(12));				//EEPROM OLED 1 read
             caller.delay(caller.delM);
+            caller.rcvFlag = true;
             caller.port.Write("t");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM1.Enabled = true; return;}
@@ -560,6 +567,7 @@ namespace BrilaTec.Products
 
             caller.port.Write("H" + Convert.ToChar(20));				//EEPROM OLED 1 read
 			caller.delay(caller.delM);
+            caller.rcvFlag = true;
             caller.port.Write("t");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM1.Enabled = true; return;}
@@ -578,6 +586,7 @@ namespace BrilaTec.Products
             caller.delay(caller.delM);
             caller.port.Write("H" + Convert.ToChar(12));				//EEPROM OLED 2 read
 			caller.delay(caller.delM);
+            caller.rcvFlag = true;
             caller.port.Write("s");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM2.Enabled = true; return;}
@@ -587,6 +596,7 @@ namespace BrilaTec.Products
 
             caller.port.Write("H" + Convert.ToChar(20));				//EEPROM OLED 2 read
 			caller.delay(caller.delM);
+            caller.rcvFlag = true;
             caller.port.Write("s");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM2.Enabled = true; return;}

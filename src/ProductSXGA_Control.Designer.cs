@@ -2517,7 +2517,7 @@ namespace BrilaTec.Products
             this.radioTestCross.Text = "Cross";
             this.radioTestCross.UseCompatibleTextRendering = true;
             this.radioTestCross.UseVisualStyleBackColor = true;
-            this.radioTestCross.CheckedChanged += new System.EventHandler(this.radioTestColorBars_CheckedChanged_1);
+            this.radioTestCross.CheckedChanged += new System.EventHandler(this.radioTestCross_CheckedChanged_1);
             //
             // dispAddGrp
             //

@@ -133,6 +133,20 @@ namespace BrilaTec.Tests
             }
         }
 
+        [Theory]
+        [InlineData("radioTestColorBars", "radioTestCross")]
+        [InlineData("radioTest_ColorBars", "radioTest_Cross")]
+        public void ColorBarsAndCrossSendTheirPatterns(string colorBars, string cross)
+        {
+            using (Board board = new Board("SXGA"))
+            {
+                board.Find<RadioButton>(colorBars).Checked = true;
+                Assert.EndsWith("board: g31\nboard: M\n", Said(board));
+                board.Find<RadioButton>(cross).Checked = true;
+                Assert.EndsWith("board: g30\n", Said(board));
+            }
+        }
+
         /// <summary>
         /// The table written on channel R reads back on R and not on Global; the preset combo is
         /// open only while Global is chosen.
@@ -157,6 +171,27 @@ namespace BrilaTec.Tests
                 board.Find<RadioButton>("gammaRed" + oled).Checked = true;
                 board.Click("gammaReadBtn" + oled);
                 Assert.Equal(table, Enumerable.Range(0, 9).Select(i => board.Find<TextBox>("gamma" + i + "Txt" + oled).Text).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// The boxes are empty at start, as a timed-out read leaves them.
+        /// </summary>
+        [Theory]
+        [InlineData("gammaWriteBtn")]
+        [InlineData("gammaWriteBtn2")]
+        [InlineData("fpgaWriteBtn")]
+        [InlineData("oledWriteBtn")]
+        [InlineData("oled_WriteBtn")]
+        public void WriteWithEmptyBoxesSaysSoAndSendsNothing(string write)
+        {
+            using (Board board = new Board("SXGA"))
+            {
+                string said = Said(board);
+                board.Click(write);
+                Assert.Contains("Error: You must enter a value", board.Find<TextBox>("msgTxt").Text);
+                Assert.True(board.Find<Button>(write).Enabled);
+                Assert.Equal(said, Said(board));
             }
         }
 
