@@ -148,6 +148,7 @@ namespace BrilaTec.Products
             buttonCropRead.Enabled = false;
             int offset = 0;
             int cnt = 0;
+            int retries = 0;
 
             byte[] data = new byte[1];
 
@@ -207,12 +208,15 @@ namespace BrilaTec.Products
                         tmp = new decimal(0x4ff) - (Convert.ToDecimal(data[0]) + new decimal(0x400));
 
                         // A right-crop value of zero or above 223 makes the loop repeat the same
-                        // register: cnt and i both step back so the next pass rereads it; a device
-                        // that keeps answering out of range keeps this loop running.
+                        // register: cnt and i both step back so the next pass rereads it, at most
+                        // three reads in all; after that the box keeps the value it had.
                         if (tmp == 0 || tmp > 223)
                         {
-                            cnt--;
-                            i--;
+                            if (++retries < 3)
+                            {
+                                cnt--;
+                                i--;
+                            }
                         }
                         else
                         {
@@ -805,8 +809,15 @@ namespace BrilaTec.Products
                 // Splits the decimal textbox value into high and low bytes; 300 gives high 1 and
                 // low 44. Values above 65535 push bits into the high byte beyond what one sent
                 // byte carries, since only the lowest byte of each int is written.
-                highByte = Convert.ToInt32(gammaTxt[i].Text) / 256;
-                lowByte = Convert.ToInt32(gammaTxt[i].Text) - (highByte * 256);
+                int val;
+                if (!int.TryParse(gammaTxt[i].Text, out val))
+                {
+                    writeMsg("Error: You must enter a value");
+                    gammaWriteBtn.Enabled = true;
+                    return;
+                }
+                highByte = val / 256;
+                lowByte = val - (highByte * 256);
                 
                 //send command and parameters
                 caller.port.Write("K");

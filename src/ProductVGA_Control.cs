@@ -535,10 +535,11 @@ namespace BrilaTec.Products
             {
                 byte[] tmpBytes = new byte[2];
                 int val;
-                // Convert.ToInt32 throws FormatException on empty or non-numeric text and
-                // OverflowException past the Int32 range; nothing here catches either, so a bad
-                // entry escapes the click handler.
-                val = Convert.ToInt32(textScreenSaverPeriod.Text);
+                // Text that is not a whole number sends nothing and says so.
+                if (!int.TryParse(textScreenSaverPeriod.Text, out val)) {
+                    writeMsg("Error: You must enter a value");
+                    return;
+                }
                 // The period is split into a high byte and a low byte, high first. For example
                 // 1000 gives 1000 / 256 = 3 and 1000 - 3 * 256 = 232, so the bytes 3 and 232 are
                 // sent.
