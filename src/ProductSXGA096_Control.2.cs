@@ -284,6 +284,11 @@ namespace BrilaTec.Products {
 		/// </summary>
 		private void oledWriteBtn_Click(object sender, EventArgs e) {
 
+			// An empty box, as the boxes are at start or after a timed-out read, stops the write
+			// before anything is sent.
+			for (int i = 0; i <= 23; i++)
+				if (oledTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
 			oledWriteBtn.Enabled = false;
 			caller.port.Write("D");
 			caller.delay(caller.delO);
@@ -452,6 +457,12 @@ namespace BrilaTec.Products {
 		/// </summary>
 		private void gammaWriteBtn_Click(object sender, EventArgs e) {
 
+			// An empty gamma or FPGA box (the FPGA write and parseFpga below read the FPGA boxes),
+			// as the boxes are at start or after a timed-out read, stops the write before anything
+			// is sent.
+			for (int i = 0; i <= 8; i++)
+				if (gammaTxt[i].Text.Equals("") || (i <= 7 && fpgaTxt[i].Text.Equals(""))) { writeMsg("Error: You must enter a value"); return; }
+
 			gammaWriteBtn.Enabled = false;
 
 			for (int i = 2; i <= 5; i++) {
@@ -571,12 +582,19 @@ namespace BrilaTec.Products {
 
 		private void fpgaWriteBtn_Click(object sender, EventArgs e) {
 
+			// An empty box, as a timed-out read leaves it, stops the write before anything is sent.
+			for (int i = 0; i <= 7; i++)
+				if (fpgaTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
 			fpgaWriteBtn.Enabled = false;
 
 			caller.port.Write("F");
 			caller.delay(caller.delF);
 			caller.port.Write("M");
 			caller.delay(caller.delM);
+			// FPGA mode again, as the read enters it
+			caller.port.Write("F");
+			caller.delay(caller.delF);
 
 			for (int i = 0; i <= 7; i++) {
 				fpgaTxt[i].BackColor = Color.White;

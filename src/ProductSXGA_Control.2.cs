@@ -998,9 +998,10 @@ namespace BrilaTec.Products
            int high, low;
            int i;
 
-           // An empty box, as a timed-out read leaves it, stops the write before anything is sent.
+           // An empty gamma or FPGA box (the FPGA write and parseFpga below read the FPGA boxes), as
+           // a timed-out read leaves it, stops the write before anything is sent.
            for (i = 0; i <= 8; i++)
-               if (gammaTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+               if (gammaTxt[i].Text.Equals("") || (i <= 7 && fpgaTxt[i].Text.Equals(""))) { writeMsg("Error: You must enter a value"); return; }
 
            if (gammaGlobal.Checked == true)
            {

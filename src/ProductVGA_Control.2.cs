@@ -552,6 +552,11 @@ namespace BrilaTec.Products
         //write registers
         private void oledWriteBtn_Click(object sender, EventArgs e)
         {
+            // An empty box, as the boxes are at start or after a timed-out read, stops the write
+            // before anything is sent.
+            for (int i = 0; i <= 51; i++)
+                if (oledTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
             oledWriteBtn.Enabled = false;
             //fetch mode - wait 
             caller.port.Write("D");
@@ -775,6 +780,12 @@ namespace BrilaTec.Products
         //write gamma
         private void gammaWriteBtn_Click(object sender, EventArgs e)
         {
+            // An empty gamma or FPGA box (the FPGA write and parseFpga below read the FPGA boxes),
+            // as the boxes are after a preset or a timed-out read, stops the write before anything
+            // is sent.
+            for (int i = 0; i <= 8; i++)
+                if (gammaTxt[i].Text.Equals("") || (i <= 7 && fpgaTxt[i].Text.Equals(""))) { writeMsg("Error: You must enter a value"); return; }
+
             gammaWriteBtn.Enabled = false;
             int highByte = 0;
             int lowByte=0;
@@ -809,15 +820,8 @@ namespace BrilaTec.Products
                 // Splits the decimal textbox value into high and low bytes; 300 gives high 1 and
                 // low 44. Values above 65535 push bits into the high byte beyond what one sent
                 // byte carries, since only the lowest byte of each int is written.
-                int val;
-                if (!int.TryParse(gammaTxt[i].Text, out val))
-                {
-                    writeMsg("Error: You must enter a value");
-                    gammaWriteBtn.Enabled = true;
-                    return;
-                }
-                highByte = val / 256;
-                lowByte = val - (highByte * 256);
+                highByte = Convert.ToInt32(gammaTxt[i].Text) / 256;
+                lowByte = Convert.ToInt32(gammaTxt[i].Text) - (highByte * 256);
                 
                 //send command and parameters
                 caller.port.Write("K");
@@ -961,12 +965,19 @@ namespace BrilaTec.Products
         //write fpga button
         private void fpgaWriteBtn_Click(object sender, EventArgs e)
         {
+            // An empty box, as a timed-out read leaves it, stops the write before anything is sent.
+            for (int i = 0; i <= 7; i++)
+                if (fpgaTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
             fpgaWriteBtn.Enabled = false;
             //fetch mode 
             caller.port.Write("F");
             caller.delay(caller.delF);
             caller.port.Write("M");
             caller.delay(caller.delM);
+            //FPGA mode again, as the read enters it
+            caller.port.Write("F");
+            caller.delay(caller.delF);
 
             //reset all textbox colors
             for (int i = 0; i <= 7; i++)

@@ -777,6 +777,11 @@ namespace BrilaTec.Products
 
         private void oledWriteBtn_Click(object sender, EventArgs e)
         {
+            // An empty box, as the boxes are at start or after a timed-out read, stops the write
+            // before anything is sent.
+            for (int i = 0; i <= 0x35; i++)
+                if (oledTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
             oledWriteBtn.Enabled = false;
 
             caller.port.Write("D");
@@ -939,6 +944,11 @@ namespace BrilaTec.Products
 
         private void gammaWriteBtn_Click(object sender, EventArgs e)
         {
+            // An empty box, as the boxes are at start or after a timed-out read, stops the write
+            // before anything is sent.
+            for (int i = 0; i <= 8; i++)
+                if (gammaTxt[i].Text.Equals("")) { writeMsg("Error: You must enter a value"); return; }
+
             gammaWriteBtn.Enabled = false;
 
             int index = 0x00, pos = 0x00, hi = 0x00, lo = 0x00;
@@ -963,7 +973,7 @@ namespace BrilaTec.Products
                 // Splits the decimal entry into two bytes, high first; 800 gives hi 3, lo 32. Only
                 // the first byte of each BitConverter result is sent, so values above 65535 lose
                 // their upper bits, and a non-numeric box throws here before anything is sent for
-                // that entry.
+                // that entry (an empty one is refused above).
                 hi = Convert.ToInt32(gammaTxt[pos].Text) / (0x00FF + 0x01);
                 lo = Convert.ToInt32(gammaTxt[pos].Text) - (hi * (0x00FF + 0x01));
                 caller.port.Write("K");

@@ -43,12 +43,19 @@ namespace BrilaTec.Products {
 		}
 
 		void fpgaWriteBtn_Click(object sender, EventArgs e) {
+			// An empty box, as a timed-out read leaves it, stops the write before anything is sent.
+			for(int i = 0; i <= 7; i++)
+				if(fpgaTxt[i].Text.Equals("")) {writeMsg("Error: You must enter a value"); return;}
+
 			fpgaWriteBtn.Enabled = false;
 
 			caller.port.Write("F");
 			caller.delay(caller.delF);
 			caller.port.Write("M");
 			caller.delay(caller.delM);
+			// FPGA mode again, as the read enters it
+			caller.port.Write("F");
+			caller.delay(caller.delF);
 
 			for(int i = 0; i <= 7; i++) {
 				fpgaTxt[i].BackColor = Color.White;
@@ -473,6 +480,11 @@ namespace BrilaTec.Products {
 		}
 
 		void oled1WriteBtn_Click(object sender, EventArgs e) {
+			// An empty box, as the boxes are at start or after a timed-out read, stops the write
+			// before anything is sent.
+			for(int i = 0; i <= 53; i++)
+				if(oled_1Txt[i].Text.Equals("")) {writeMsg("Error: You must enter a value"); return;}
+
 			oled1WriteBtn.Enabled = false;
 
 			caller.port.Write("D");
@@ -613,6 +625,11 @@ namespace BrilaTec.Products {
 		}
 
 		void gammaWriteBtn2_Click(object sender, EventArgs e) {
+			// An empty box, as the boxes are at start or after a timed-out read, stops the write
+			// before anything is sent.
+			for(int i = 0; i <= 8; i++)
+				if(gammaTxt2[i].Text.Equals("")) {writeMsg("Error: You must enter a value"); return;}
+
 			gammaWriteBtn2.Enabled = false;
 
 			caller.port.Write("D");

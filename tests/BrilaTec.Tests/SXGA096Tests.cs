@@ -29,6 +29,26 @@ namespace BrilaTec.Tests
             }
         }
 
+        /// <summary>
+        /// The boxes are empty at start, as a timed-out read leaves them; the gamma write also needs
+        /// the FPGA boxes.
+        /// </summary>
+        [Theory]
+        [InlineData("oledWriteBtn", false)]
+        [InlineData("gammaWriteBtn", true)]
+        public void WriteWithEmptyBoxesSaysSoAndSendsNothing(string write, bool gammaFilled)
+        {
+            using (Board board = new Board("SXGA096"))
+            {
+                if (gammaFilled) for (int i = 0; i <= 8; i++) board.Find<TextBox>("gamma" + i + "Txt").Text = "100";
+                int start = board.Lines.Length;
+                board.Click(write);
+                Assert.Contains("Error: You must enter a value", board.Find<TextBox>("msgTxt").Text);
+                Assert.Equal("", board.Lines.Substring(start));
+                Assert.True(board.Find<Button>(write).Enabled);
+            }
+        }
+
         [Fact]
         public void BrightnessIsWrittenToRegister16AndShownAsSent()
         {

@@ -175,18 +175,21 @@ namespace BrilaTec.Tests
         }
 
         /// <summary>
-        /// The boxes are empty at start, as a timed-out read leaves them.
+        /// The boxes are empty at start, as a timed-out read leaves them; OLED 1's gamma write also
+        /// needs the FPGA boxes.
         /// </summary>
         [Theory]
-        [InlineData("gammaWriteBtn")]
-        [InlineData("gammaWriteBtn2")]
-        [InlineData("fpgaWriteBtn")]
-        [InlineData("oledWriteBtn")]
-        [InlineData("oled_WriteBtn")]
-        public void WriteWithEmptyBoxesSaysSoAndSendsNothing(string write)
+        [InlineData("gammaWriteBtn", false)]
+        [InlineData("gammaWriteBtn", true)]
+        [InlineData("gammaWriteBtn2", false)]
+        [InlineData("fpgaWriteBtn", false)]
+        [InlineData("oledWriteBtn", false)]
+        [InlineData("oled_WriteBtn", false)]
+        public void WriteWithEmptyBoxesSaysSoAndSendsNothing(string write, bool gammaFilled)
         {
             using (Board board = new Board("SXGA"))
             {
+                if (gammaFilled) for (int i = 0; i <= 8; i++) board.Find<TextBox>("gamma" + i + "Txt").Text = "100";
                 string said = Said(board);
                 board.Click(write);
                 Assert.Contains("Error: You must enter a value", board.Find<TextBox>("msgTxt").Text);

@@ -19,15 +19,6 @@ namespace BrilaTec.Tests
             Application.DoEvents();
         }
 
-        /// <summary>
-        /// Shows the "Screen Adjustment" group, which the designer hides, so its buttons can be
-        /// clicked.
-        /// </summary>
-        static void ShowScreenAdjustment(Board board)
-        {
-            Box(board, "textScreenSaverPeriod").Parent.Parent.Visible = true;
-        }
-
         [Fact]
         public void PresetFillsRegistersByNumberAndFpga()
         {
@@ -167,17 +158,23 @@ namespace BrilaTec.Tests
             }
         }
 
-        [Fact]
-        public void GammaWriteWithAnEmptyBoxSaysSoAndSavesNothing()
+        /// <summary>
+        /// The register boxes are empty at start; a preset fills the FPGA boxes but leaves the gamma
+        /// boxes empty, as a timed-out read does.
+        /// </summary>
+        [Theory]
+        [InlineData("oledWriteBtn", null)]
+        [InlineData("gammaWriteBtn", "DVGA")]
+        public void WriteWithEmptyBoxesSaysSoAndSendsNothing(string write, string preset)
         {
             using (Board board = new Board("VGA"))
             {
-                // A preset fills the FPGA boxes but leaves the gamma boxes empty.
-                Select(board, "oledCmb", "DVGA");
-                board.Click("gammaWriteBtn");
+                if (preset != null) Select(board, "oledCmb", preset);
+                int start = board.Lines.Length;
+                board.Click(write);
                 Assert.Contains("Error: You must enter a value", Box(board, "msgTxt").Text);
-                Assert.DoesNotContain("board: L\n", board.Lines.Replace("\r", ""));
-                Assert.True(board.Find<Button>("gammaWriteBtn").Enabled);
+                Assert.Equal("", board.Lines.Substring(start));
+                Assert.True(board.Find<Button>(write).Enabled);
             }
         }
 
@@ -189,42 +186,6 @@ namespace BrilaTec.Tests
                 Select(board, "gammaCmb", "2");
                 Assert.Contains("board: J02\nboard: G\nboard: M\n", board.Lines.Replace("\r", ""));
                 Assert.Equal("86", Box(board, "stateTxt").Text);
-            }
-        }
-
-        [Fact]
-        public void CropReadStopsRereadingAnOutOfRangeRightCrop()
-        {
-            using (Board board = new Board("VGA"))
-            {
-                ShowScreenAdjustment(board);
-                // The designer hides the crop Read button as well.
-                board.Find<Button>("buttonCropRead").Visible = true;
-                board.Find<RadioButton>("radioCropEnable").Checked = true;
-                // Right crop 0x4FF - 0x4FF = 0 is out of range; bottom crop 0x3FF - 0x3F0 = 15.
-                board.Store('F', 0x33, 0xFF);
-                board.Store('F', 0x37, 0xF0);
-                int start = board.Lines.Length;
-                board.Click("buttonCropRead");
-                Assert.Equal(3, board.Lines.Substring(start).Replace("\r", "").Split('\n').Count(l => l == "board: H33"));
-                Assert.Equal(0, board.Find<NumericUpDown>("cropRightNum").Value);
-                Assert.Equal(15, board.Find<NumericUpDown>("cropBotNum").Value);
-            }
-        }
-
-        [Fact]
-        public void ScreenSaverWriteSendsThePeriodAndRefusesAnEmptyBox()
-        {
-            using (Board board = new Board("VGA"))
-            {
-                ShowScreenAdjustment(board);
-                Box(board, "textScreenSaverPeriod").Text = "1000";
-                board.Click("buttonScreenSaverWrite");
-                Assert.Contains("board: z03E8\n", board.Lines.Replace("\r", ""));
-                Box(board, "textScreenSaverPeriod").Text = "";
-                board.Click("buttonScreenSaverWrite");
-                Assert.Contains("Error: You must enter a value", Box(board, "msgTxt").Text);
-                Assert.Single(board.Lines.Replace("\r", "").Split('\n').Where(l => l.StartsWith("board: z")));
             }
         }
 

@@ -159,6 +159,26 @@ namespace BrilaTec.Tests
             }
         }
 
+        /// <summary>
+        /// The boxes are empty at start, as a timed-out read leaves them.
+        /// </summary>
+        [Theory]
+        [InlineData("oledWriteBtn")]
+        [InlineData("oled1WriteBtn")]
+        [InlineData("gammaWriteBtn")]
+        [InlineData("gammaWriteBtn2")]
+        public void WriteWithEmptyBoxesSaysSoAndSendsNothing(string write)
+        {
+            using (Board board = new Board("WUXGA_DMDS"))
+            {
+                int start = board.Lines.Length;
+                board.Click(write);
+                Assert.Contains("Error: You must enter a value", board.Find<TextBox>("msgTxt").Text);
+                Assert.Equal("", board.Lines.Substring(start));
+                Assert.True(board.Find<Button>(write).Enabled);
+            }
+        }
+
         [Theory]
         [InlineData("gammaCmb", "G")]
         [InlineData("gammaCmb2", "I")]
