@@ -708,7 +708,7 @@ namespace BrilaTec.Products
                   }
 
                   // A reading of FF from register 0 is shown as 00.
-                  if (((address == 0) && (oledTxt[0].Text.Equals("FF")))) 
+                  if (((address == 0) && (oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase)))) 
                   {
                       sinChgTxt.Text = "00";
                       oledTxt[0].Text = "00";
@@ -862,7 +862,7 @@ namespace BrilaTec.Products
                 }
 
                 // The same FF-to-00 display rule for register 0 as in the single-register read.
-                if (((i == 0) && (oledTxt[0].Text.Equals("FF"))))
+                if (((i == 0) && (oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase))))
                 {
                     oledTxt[0].Text = "00";
                 }

@@ -589,7 +589,7 @@ namespace BrilaTec.Products
                 else
                     oled_Txt[Reg].Text = caller.byte2Hex(temp_data);
                 // Register 0 reading "FF" is shown as "00".
-                if (Reg == 0x00 && oled_Txt[0].Text.Equals("FF"))
+                if (Reg == 0x00 && oled_Txt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase))
                     oled_Txt[0].Text = "00";
                 // Register 0x14 is the temperature byte and gets the same scaling as the
                 // temperature button.
@@ -710,7 +710,7 @@ namespace BrilaTec.Products
                     oled_Txt[RegAdd].Text = "0" + caller.byte2Hex(temp_data);
                 }
 
-                if (RegAdd == 0x00 && oled_Txt[0].Text.Equals("FF"))
+                if (RegAdd == 0x00 && oled_Txt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase))
                 {
                     sinChg_Txt.Text = "00";
                     oled_Txt[0].Text = "00";

@@ -515,7 +515,7 @@ namespace BrilaTec.Products
             }
 
             //Monitor device electronics temperature / fill in output from registers
-            if (reg==0 && oledTxt[0].Text.Equals("FF"))
+            if (reg==0 && oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase))
             {
                 sinChgTxt.Text = "00";
                 oledTxt[0].Text = "00";
@@ -676,7 +676,7 @@ namespace BrilaTec.Products
 
 
                 //Monitor device electronics temperature 
-                if (i == 0 && oledTxt[0].Text.Equals("FF"))
+                if (i == 0 && oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase))
                 {                   
                     oledTxt[0].Text = "00";
                 }

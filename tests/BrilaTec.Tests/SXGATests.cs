@@ -65,8 +65,11 @@ namespace BrilaTec.Tests
                 for (int i = 0; i < 24; i++) board.Find<TextBox>(oled + i + "Txt").Text = "";
                 board.Click(oled + "ReadBtn");
                 Assert.Equal(preset, Enumerable.Range(0, 24).Select(i => board.Find<TextBox>(oled + i + "Txt").Text.ToUpper()).ToArray());
+                // Register 0 reading FF is shown as 00.
+                board.Store(other == "oled" ? 'D' : 'O', 0, 0xFF);
                 board.Click(other + "ReadBtn");
                 Assert.Equal("00", board.Find<TextBox>(other + "3Txt").Text);
+                Assert.Equal("00", board.Find<TextBox>(other + "0Txt").Text);
             }
         }
 

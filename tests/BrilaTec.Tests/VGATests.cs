@@ -43,9 +43,11 @@ namespace BrilaTec.Tests
                 board.Click("oledWriteBtn");
                 Assert.Contains("board: H0A\nboard: J02\nboard: W\n", board.Lines.Replace("\r", ""));
                 Select(board, "oledCmb", "DVGA");
+                // Register 0 reading FF is shown as 00.
+                board.Store('O', 0, 0xFF);
                 board.Click("oledReadBtn");
                 string[] read = Enumerable.Range(0, 52).Select(i => Box(board, i == 50 ? "oled450Txt" : "oled" + i + "Txt").Text.ToUpper()).ToArray();
-                Assert.Equal(written, read);
+                Assert.Equal(new[] { "00" }.Concat(written.Skip(1)), read);
             }
         }
 
