@@ -191,7 +191,10 @@ namespace BrilaTec.Products {
 					int reg2 = caller.hex2Int(sinchgCmb.Text.Substring(2));
 					int num2 = caller.hex2Int(sinChgTxt.Text);
 					movePoint(reg2);
-					oledTxt[reg2].Text = sinChgTxt.Text;
+					// A register past the grid is written but not shown in it.
+					if (reg2 < oledTxt.Length) {
+						oledTxt[reg2].Text = sinChgTxt.Text;
+					}
 
 					caller.port.Write("H");
 					// BitConverter on an int yields little-endian bytes on Windows. Sending one
@@ -230,8 +233,14 @@ namespace BrilaTec.Products {
 				writeMsg("Error: You must enter a register to read");
 			} else {
 				int reg = caller.hex2Int(sinchgCmb.Text.Substring(2));
-				oledTxt[reg].Text = sinChgTxt.Text;
-				caller.port.Write("H" + Convert.ToChar(reg));
+				// A register past the grid (such as E6) is read into the value box only.
+				if (reg < oledTxt.Length) {
+					oledTxt[reg].Text = sinChgTxt.Text;
+				}
+				// The register goes out as one raw byte, as in the write, so that registers above
+				// 7F are not sent as "?".
+				caller.port.Write("H");
+				caller.port.Write(BitConverter.GetBytes(reg), 0, 1);
 				caller.delay(caller.delH);
 				caller.rcvFlag = true;
 				caller.port.Write("r");
@@ -243,7 +252,9 @@ namespace BrilaTec.Products {
 				data[0] = caller.data[0];
 
 				sinChgTxt.Text = caller.byte2Hex(data);
-				oledTxt[reg].Text = caller.byte2Hex(data);
+				if (reg < oledTxt.Length) {
+					oledTxt[reg].Text = caller.byte2Hex(data);
+				}
 				if (caller.byte2Hex(data).Length < 2) {
 					sinChgTxt.Text = "0" + caller.byte2Hex(data);
 					oledTxt[reg].Text = "0" + caller.byte2Hex(data);

@@ -620,11 +620,10 @@ namespace BrilaTec.Products
 
                         address = caller.hex2Int(sinchgCmb.Text.Substring(2));
                         value = caller.hex2Int(sinChgTxt.Text);
-                        // Steps the pointer up to the address before setting it directly. The
-                        // address also indexes oledTxt, so it must be 0 to 23, or the array access
-                        // throws.
+                        // Steps the pointer up to the address before setting it directly. An
+                        // address past the grid is written but not shown in it.
                         movePoint(address);
-                        oledTxt[address].Text = sinChgTxt.Text;
+                        if (address < oledTxt.Length) oledTxt[address].Text = sinChgTxt.Text;
 
 
                         
@@ -680,9 +679,13 @@ namespace BrilaTec.Products
                 
                     address = caller.hex2Int(sinchgCmb.Text.Substring(2));
                     // The field is first set to the value box text, then overwritten by the byte
-                    // that was read. If the read times out, it keeps the value box text.
-                    oledTxt[address].Text = sinChgTxt.Text;
-                    caller.port.Write("H" + Convert.ToChar(address));                                   //OLED Control Register
+                    // that was read. If the read times out, it keeps the value box text. An
+                    // address past the grid (such as E6) is read into the value box only.
+                    if (address < oledTxt.Length) oledTxt[address].Text = sinChgTxt.Text;
+                    // The address goes out as one raw byte, as in the write, so that addresses
+                    // above 7F are not sent as "?".
+                    caller.port.Write("H");                                                         //OLED Control Register
+                    caller.port.Write(System.BitConverter.GetBytes(address), 0, 1);
                     caller.delay(caller.delH);
 
                     // The flag is set before r is sent, for the same reason as in the LUT loop.
@@ -697,7 +700,7 @@ namespace BrilaTec.Products
                     byte[] buffer = new byte[1];
                     buffer[0] = caller.data[0];
                     sinChgTxt.Text = caller.byte2Hex(buffer);
-                    oledTxt[address].Text = caller.byte2Hex(buffer);
+                    if (address < oledTxt.Length) oledTxt[address].Text = caller.byte2Hex(buffer);
 
                   // byte2Hex can return one digit. It is padded here so the fields always hold two
                   // hex characters, for example 0A.

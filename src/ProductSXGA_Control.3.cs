@@ -689,9 +689,12 @@ namespace BrilaTec.Products
                 // The first two characters of the combo text are skipped, and the rest is parsed
                 // as the hex address.
                 int RegAdd = caller.hex2Int(sinchg_Cmb.Text.Substring(2));
-                oled_Txt[RegAdd].Text = sinChg_Txt.Text;
-                // Read address data
-                caller.port.Write("H" + Convert.ToChar(RegAdd));
+                // An address past the grid (such as E6) is read into the value box only.
+                if (RegAdd < oled_Txt.Length) oled_Txt[RegAdd].Text = sinChg_Txt.Text;
+                // Read address data; the address goes out as one raw byte, as in the write, so
+                // that addresses above 7F are not sent as "?"
+                caller.port.Write("H");
+                caller.port.Write(BitConverter.GetBytes(RegAdd), 0, 1);
                 caller.delay(caller.delH);
                 caller.rcvFlag = true;
                 caller.port.Write("r");
@@ -703,7 +706,7 @@ namespace BrilaTec.Products
                 byte[] temp_data = new byte[1];
                 temp_data[0] = caller.data[0];
                 sinChg_Txt.Text = caller.byte2Hex(temp_data);
-                oled_Txt[RegAdd].Text = caller.byte2Hex(temp_data);
+                if (RegAdd < oled_Txt.Length) oled_Txt[RegAdd].Text = caller.byte2Hex(temp_data);
                 if (caller.byte2Hex(temp_data).Length < 2)
                 {
                     sinChg_Txt.Text = "0" + caller.byte2Hex(temp_data);
@@ -789,7 +792,7 @@ namespace BrilaTec.Products
                     int adjust_V = caller.hex2Int(sinChg_Txt.Text);
                     // Take care if any offsets
                     movePoint(adjust_A);
-                    oled_Txt[adjust_A].Text = sinChg_Txt.Text;
+                    if (adjust_A < oled_Txt.Length) oled_Txt[adjust_A].Text = sinChg_Txt.Text;
 
                     //Write to address
                     caller.port.Write("H");

@@ -424,8 +424,8 @@ namespace BrilaTec.Products
                 //point to correct location in memory
                 movePoint(regLit);
 
-                //update fields to show current values
-                oledTxt[regLit].Text = sinChgTxt.Text;
+                //update fields to show current values (a register past the grid is written but not shown in it)
+                if (regLit < oledTxt.Length) oledTxt[regLit].Text = sinChgTxt.Text;
 
                 //write command
                 //select register 
@@ -481,12 +481,13 @@ namespace BrilaTec.Products
             //convert and save register to int
             int reg = caller.hex2Int(sinchgCmb.Text.Substring(2));
 
-            //update fields to show current values
-            oledTxt[reg].Text = sinChgTxt.Text;
+            //update fields to show current values (a register past the grid, such as E6, only in sinChgTxt)
+            if (reg < oledTxt.Length) oledTxt[reg].Text = sinChgTxt.Text;
 
             //read command
-            //select register 
-            caller.port.Write("H" + Convert.ToChar(reg));
+            //select register (one raw byte, as in the write, so that registers above 7F are not sent as "?")
+            caller.port.Write("H");
+            caller.port.Write(BitConverter.GetBytes(reg), 0, 1);
             caller.delay(caller.delH);
 
 
@@ -505,7 +506,7 @@ namespace BrilaTec.Products
             data[0] = caller.data[0];
 
             sinChgTxt.Text = caller.byte2Hex(data);
-            oledTxt[reg].Text = caller.byte2Hex(data);
+            if (reg < oledTxt.Length) oledTxt[reg].Text = caller.byte2Hex(data);
 
             //add leading 0
             if (caller.byte2Hex(data).Length < 2)

@@ -68,6 +68,22 @@ namespace BrilaTec.Tests
         }
 
         [Fact]
+        public void SingleWriteAndReadPastTheGridUseTheValueBox()
+        {
+            using (Board board = new Board("SXGA096"))
+            {
+                WriteRegister(board, "0x40", "2B");
+                board.Find<TextBox>("sinChgTxt").Text = "";
+                board.Click("sinChgReadBtn");
+                Assert.Equal("2b", board.Find<TextBox>("sinChgTxt").Text);
+                board.Store('D', 0xE6, 0x5A);
+                board.Find<ComboBox>("sinchgCmb").Text = "0xE6";
+                board.Click("sinChgReadBtn");
+                Assert.Equal("5a", board.Find<TextBox>("sinChgTxt").Text);
+            }
+        }
+
+        [Fact]
         public void TemperatureIsReadFromRegister20()
         {
             using (Board board = new Board("SXGA096"))

@@ -94,6 +94,26 @@ namespace BrilaTec.Tests
         }
 
         [Theory]
+        [InlineData("sinchgCmb", "sinChgTxt", "sinChgWriteBtn", "sinChgReadBtn", 'D')]
+        [InlineData("sinchg_Cmb", "sinChg_Txt", "sinChg_WriteBtn", "sinChg_ReadBtn", 'O')]
+        public void SingleWriteAndReadPastTheGridUseTheValueBox(string register, string value, string write, string read, char page)
+        {
+            using (Board board = new Board("SXGA"))
+            {
+                board.Find<ComboBox>(register).Text = "0x40";
+                board.Find<TextBox>(value).Text = "2B";
+                board.Click(write);
+                board.Find<TextBox>(value).Text = "";
+                board.Click(read);
+                Assert.Equal("2b", board.Find<TextBox>(value).Text);
+                board.Store(page, 0xE6, 0x5A);
+                board.Find<ComboBox>(register).Text = "0xE6";
+                board.Click(read);
+                Assert.Equal("5a", board.Find<TextBox>(value).Text);
+            }
+        }
+
+        [Theory]
         [InlineData('D', "tempBtn", "tempCLbl", "tempFLbl")]
         [InlineData('O', "temp_Btn", "temp_CLbl", "temp_FLbl")]
         public void TemperatureShowsWhatTheBoardHolds(char page, string button, string fahrenheit, string celsius)

@@ -67,6 +67,18 @@ namespace BrilaTec.Tests
                 board.Click("sinChgReadBtn");
                 Assert.Equal("42", Box(board, "sinChgTxt").Text);
                 Assert.Equal("42", Box(board, "oled10Txt").Text);
+
+                // Registers past the grid go through the value box only.
+                board.Find<ComboBox>("sinchgCmb").Text = "0x40";
+                Box(board, "sinChgTxt").Text = "2B";
+                board.Click("sinChgWriteBtn");
+                Box(board, "sinChgTxt").Text = "";
+                board.Click("sinChgReadBtn");
+                Assert.Equal("2b", Box(board, "sinChgTxt").Text);
+                board.Store('O', 0xE6, 0x5A);
+                board.Find<ComboBox>("sinchgCmb").Text = "0xE6";
+                board.Click("sinChgReadBtn");
+                Assert.Equal("5a", Box(board, "sinChgTxt").Text);
             }
         }
 
