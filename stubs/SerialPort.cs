@@ -34,6 +34,7 @@ namespace System.IO.Ports
         // What the board has sent and the program has not read yet.
         readonly List<byte> input = new List<byte>();
         readonly object handlerLock = new object();
+        long lastPoll;
 
         // The board: what it is parsing, and what it keeps.
         readonly List<byte> command = new List<byte>();
@@ -82,7 +83,11 @@ namespace System.IO.Ports
 
         public int BytesToRead
         {
-            get { lock (input) return input.Count; }
+            get
+            {
+                Interlocked.Exchange(ref lastPoll, DateTime.Now.Ticks);
+                lock (input) return input.Count;
+            }
         }
 
         public void DiscardInBuffer()
@@ -119,26 +124,57 @@ namespace System.IO.Ports
         }
 
         /// <summary>
-        /// Bytes from the board reach the input after delayMs. As on a Windows port, DataReceived
-        /// is raised a moment later, only if bytes are still unread, and one handler at a time.
+        /// Bytes from the board reach the input after delayMs.
         /// </summary>
         void Send(int delayMs, params byte[] reply)
         {
             new Thread(delegate()
             {
                 Thread.Sleep(delayMs);
-                lock (input)
+                Deliver(reply);
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// Bytes that the board sends one at a time, in order: each some gapMs after the one
+        /// before was taken, the first gapMs after the command.
+        /// </summary>
+        void SendApart(int gapMs, params byte[] bytes)
+        {
+            new Thread(delegate()
+            {
+                foreach (byte b in bytes)
                 {
-                    input.AddRange(reply);
-                    Monitor.PulseAll(input);
-                }
-                Thread.Sleep(10);
-                lock (handlerLock)
-                {
-                    SerialDataReceivedEventHandler handler = DataReceived;
-                    if (IsOpen && BytesToRead > 0 && handler != null) handler(this, null);
+                    Thread.Sleep(gapMs);
+                    Deliver(b);
                 }
             }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// As on a Windows port, DataReceived is raised a moment after bytes arrive, only if they
+        /// are still unread, and one handler at a time. While the program polls BytesToRead it
+        /// reads its bytes itself, so the event waits until that polling stops.
+        /// </summary>
+        void Deliver(params byte[] reply)
+        {
+            lock (input)
+            {
+                input.AddRange(reply);
+                Monitor.PulseAll(input);
+            }
+            do Thread.Sleep(10);
+            while (Unread() && DateTime.Now.Ticks - Interlocked.Read(ref lastPoll) < 50 * TimeSpan.TicksPerMillisecond);
+            lock (handlerLock)
+            {
+                SerialDataReceivedEventHandler handler = DataReceived;
+                if (IsOpen && Unread() && handler != null) handler(this, null);
+            }
+        }
+
+        bool Unread()
+        {
+            lock (input) return input.Count > 0;
         }
 
         byte[] Page()
@@ -226,11 +262,9 @@ namespace System.IO.Ports
                     break;
                 case '0': case '2': case '3': channel = cmd; break;
                 case '1':
-                    if (a == 'D') Send(50, dim);
-                    else if (a == 'T') Send(50, debounce);
-                    else
-                        for (int i = 0; i < 3; i++)
-                            Send(50 * (i + 1), Colour(a == 'R' ? 'G' : a)[i]);
+                    if (a == 'D') SendApart(100, dim);
+                    else if (a == 'T') SendApart(100, debounce);
+                    else SendApart(100, (byte[])Colour(a == 'R' ? 'G' : a).Clone());
                     break;
                 case 'p':
                     if ("IOG".IndexOf(a) >= 0) Colour(a)["RGB".IndexOf((char)c[2])] = c[3];

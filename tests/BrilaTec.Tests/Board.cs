@@ -19,10 +19,25 @@ namespace BrilaTec.Tests
         public readonly SxgaFrm Form;
         readonly StringWriter lines = new StringWriter();
         readonly TextWriter error = Console.Error;
+        readonly Timer watchdog = new Timer { Interval = 5000 };
 
         public Board(string productKey = null)
         {
             Console.SetError(TextWriter.Synchronized(lines));
+            // A message box that no test answers would stop the whole run: one still open at two
+            // ticks is closed, and its text goes into Lines.
+            Form[] seen = new Form[0];
+            watchdog.Tick += delegate
+            {
+                Form[] open = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray();
+                foreach (Form box in open.Intersect(seen))
+                {
+                    lines.WriteLine("unanswered message box: " + MessageText(box));
+                    box.Close();
+                }
+                seen = open;
+            };
+            watchdog.Start();
             Form = new SxgaFrm();
             Form.Show();
             Application.DoEvents();
@@ -63,7 +78,12 @@ namespace BrilaTec.Tests
         /// </summary>
         public static string NextMessage(Action action)
         {
-            return NextForm("MessageBoxForm", box => (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box), action);
+            return NextForm("MessageBoxForm", MessageText, action);
+        }
+
+        static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
         }
 
         /// <summary>
@@ -89,6 +109,7 @@ namespace BrilaTec.Tests
 
         public void Dispose()
         {
+            watchdog.Dispose();
             Form.Dispose();
             Console.SetError(error);
         }
