@@ -153,8 +153,8 @@ namespace System.IO.Ports
 
         /// <summary>
         /// As on a Windows port, DataReceived is raised a moment after bytes arrive, only if they
-        /// are still unread, and one handler at a time. While the program polls BytesToRead it
-        /// reads its bytes itself, so the event waits until that polling stops.
+        /// are still unread, and one handler at a time. A program that has polled BytesToRead in the
+        /// last half second reads its bytes itself, so the event waits until that polling stops.
         /// </summary>
         void Deliver(params byte[] reply)
         {
@@ -164,7 +164,7 @@ namespace System.IO.Ports
                 Monitor.PulseAll(input);
             }
             do Thread.Sleep(10);
-            while (Unread() && DateTime.Now.Ticks - Interlocked.Read(ref lastPoll) < 50 * TimeSpan.TicksPerMillisecond);
+            while (Unread() && DateTime.Now.Ticks - Interlocked.Read(ref lastPoll) < 500 * TimeSpan.TicksPerMillisecond);
             lock (handlerLock)
             {
                 SerialDataReceivedEventHandler handler = DataReceived;

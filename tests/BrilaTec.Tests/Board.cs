@@ -110,6 +110,14 @@ namespace BrilaTec.Tests
         public void Dispose()
         {
             watchdog.Dispose();
+            // No reply may reach the window while it goes: the port is closed first, and a reply
+            // already being handled is let finish.
+            if (Form.port.IsOpen) Form.port.Close();
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
             Form.Dispose();
             Console.SetError(error);
         }
