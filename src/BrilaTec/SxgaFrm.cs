@@ -527,6 +527,8 @@ namespace BrilaTec
             System.Timers.Timer pwTimer = new System.Timers.Timer();
             pwTimer.Elapsed += new ElapsedEventHandler(timer1_Tick);
             pwTimer.Interval = msDel;
+            // One Elapsed only: a second one, run late, would set timeFlag during the next wait.
+            pwTimer.AutoReset = false;
             pwTimer.Enabled = true;
 
             while (!timeFlag) 
