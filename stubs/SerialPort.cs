@@ -124,15 +124,11 @@ namespace System.IO.Ports
         }
 
         /// <summary>
-        /// Bytes from the board reach the input after delayMs.
+        /// A reply that the board sends whole, at once.
         /// </summary>
-        void Send(int delayMs, params byte[] reply)
+        void Send(params byte[] reply)
         {
-            new Thread(delegate()
-            {
-                Thread.Sleep(delayMs);
-                Deliver(reply);
-            }) { IsBackground = true }.Start();
+            new Thread(delegate() { Deliver(reply); }) { IsBackground = true }.Start();
         }
 
         /// <summary>
@@ -251,14 +247,14 @@ namespace System.IO.Ports
                 case 'J': held = c[1]; break;
                 case 'W': Page()[pointer] = held; break;
                 case 'R': case 'r': case 'E': case 'S': case 't': case 's': case 'V':
-                    Send(0, Page()[pointer]);
+                    Send(Page()[pointer]);
                     break;
                 case 'K': case 'k': case 'A':
                     Table(cmd)[0] = c[1];
                     Table(cmd)[1] = c[2];
                     break;
                 case 'N': case 'q': case 'd':
-                    Send(0, (byte[])Table(cmd == 'N' ? 'K' : cmd == 'q' ? 'k' : 'A').Clone());
+                    Send((byte[])Table(cmd == 'N' ? 'K' : cmd == 'q' ? 'k' : 'A').Clone());
                     break;
                 case '0': case '2': case '3': channel = cmd; break;
                 case '1':
@@ -287,8 +283,8 @@ namespace System.IO.Ports
         {
             switch (c[1])
             {
-                case 0x11: Send(0, 0x02, 0x11, 0x03, c[3], live[c[3]]); break;
-                case 0x13: Send(0, 0x02, 0x13, 0x03, c[3], eeprom[c[3]]); break;
+                case 0x11: Send(0x02, 0x11, 0x03, c[3], live[c[3]]); break;
+                case 0x13: Send(0x02, 0x13, 0x03, c[3], eeprom[c[3]]); break;
                 case 0x21: live[c[3]] = c[4]; break;
                 case 0x23:
                     for (int i = 3; i + 1 < 3 + c[2]; i += 2) eeprom[c[i]] = c[i + 1];
