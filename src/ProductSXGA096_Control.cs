@@ -493,12 +493,12 @@ namespace BrilaTec.Products
         {
             int period;
             if (!int.TryParse(textScreenSaverPeriod.Text, out period)) { writeMsg("Error: You must enter a value"); return; }
+            if (period < 0 || period > 65535) { writeMsg("Error: The period must be 0 to 65535"); return; }
             int upper = period / 256;
             int lower = period - upper * 256;
             caller.port.Write("z");
             // Only the first byte of each little-endian int goes out, which is its low 8 bits,
-            // sent high part first. For periods above 65535 the high part does not fit in that
-            // byte and only its low 8 bits are sent.
+            // sent high part first.
             caller.port.Write(BitConverter.GetBytes(upper),0,1);
             caller.port.Write(BitConverter.GetBytes(lower),0,1);
 
@@ -586,8 +586,8 @@ namespace BrilaTec.Products
         }
 
         /// <summary>
-        /// Enabling re-activates the pattern radios, then sends "ge" followed by "g0". The module
-        /// is therefore left on pattern 0 whichever pattern radio is shown checked.
+        /// Enabling re-activates the pattern radios, then sends "ge" followed by "g" and the
+        /// pattern of the checked radio ("1" color bars, "0" cross).
         /// </summary>
         private void radioTestImgEnable_CheckedChanged(object sender, EventArgs e)
         {
@@ -596,7 +596,7 @@ namespace BrilaTec.Products
             caller.port.Write("F"); caller.delay(caller.delF);
             caller.port.Write("M"); caller.delay(caller.delM);
             caller.port.Write("g"); caller.port.Write("e");
-            caller.port.Write("g"); caller.port.Write("0");
+            caller.port.Write("g"); caller.port.Write(radioTestColorBars.Checked ? "1" : "0");
             caller.port.Write("M"); 
         }
 

@@ -540,12 +540,15 @@ namespace BrilaTec.Products
                     writeMsg("Error: You must enter a value");
                     return;
                 }
+                // Two bytes hold 0 to 65535; a period outside that would reach the board changed.
+                if (val < 0 || val > 65535) {
+                    writeMsg("Error: The period must be 0 to 65535");
+                    return;
+                }
                 // The period is split into a high byte and a low byte, high first. For example
                 // 1000 gives 1000 / 256 = 3 and 1000 - 3 * 256 = 232, so the bytes 3 and 232 are
                 // sent.
                 tmpBytes[0] = (byte)(val / 256);
-                // The cast to byte keeps only the low eight bits, so values above 65535 or below
-                // zero do not round-trip through these two bytes.
                 tmpBytes[1] = (byte)(val - tmpBytes[0] * 256);
                 // The "z" command letter must go out before its two data bytes, because the bytes
                 // only make sense after it.
@@ -639,8 +642,8 @@ namespace BrilaTec.Products
             }
 
             /// <summary>
-            /// After enabling, it sends "g" "0" straight away, so the pattern sent to the device is
-            /// the one for radioTestCross whichever radio is checked.
+            /// After enabling, it sends "g" and the pattern of the checked radio ("1" color bars,
+            /// "0" cross).
             /// </summary>
             private void radioTestImgEnable_CheckedChanged(object sender, EventArgs e) {
                 radioTestColorBars.Enabled = true;
@@ -652,7 +655,7 @@ namespace BrilaTec.Products
                 caller.port.Write("g");
                 caller.port.Write("e");
                 caller.port.Write("g");
-                caller.port.Write("0");
+                caller.port.Write(radioTestColorBars.Checked ? "1" : "0");
                 caller.port.Write("M");
             }
 

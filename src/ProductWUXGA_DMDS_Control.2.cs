@@ -240,9 +240,14 @@ namespace BrilaTec.Products
 
         private void buttonScreenSaverWrite_Click(object sender, EventArgs e)
         {
-            // Sends the period as two bytes, high then low; 1000 gives hi 3, lo 232. Only one byte
-            // of each is written, so periods above 65535 are truncated, and non-numeric text
-            // throws before "z" is sent.
+            // Sends the period as two bytes, high then low; 1000 gives hi 3, lo 232. A period
+            // that two bytes cannot hold is refused, and non-numeric text throws before "z" is
+            // sent.
+            if (Convert.ToInt32(textScreenSaverPeriod.Text) < 0 || Convert.ToInt32(textScreenSaverPeriod.Text) > 65535)
+            {
+                writeMsg("Error: The period must be 0 to 65535");
+                return;
+            }
             int hi = Convert.ToInt32(textScreenSaverPeriod.Text) / 256;
             int lo = Convert.ToInt32(textScreenSaverPeriod.Text) - (hi * 256);
 
@@ -348,12 +353,12 @@ namespace BrilaTec.Products
             caller.port.Write("M");
             caller.delay(caller.delM);
 
-            // Enables the test image and then selects the cross as the starting pattern.
+            // Enables the test image and then selects the pattern of the checked radio.
             caller.port.Write("g");
             caller.port.Write("e");
 
             caller.port.Write("g");
-            caller.port.Write("0");
+            caller.port.Write(radioTestColorBars.Checked ? "1" : "0");
             caller.port.Write("M");
         }
 

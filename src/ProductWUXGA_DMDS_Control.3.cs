@@ -2306,7 +2306,7 @@ namespace BrilaTec.Products
             radioTestCross.Text = "Cross";
             radioTestCross.UseCompatibleTextRendering = true;
             radioTestCross.UseVisualStyleBackColor = true;
-            radioTestCross.CheckedChanged += new EventHandler(radioTestColorBars_CheckedChanged_1);
+            radioTestCross.CheckedChanged += new EventHandler(radioTestCross_CheckedChanged_1);
             // 
             // groupBox6
             // 
