@@ -53,7 +53,7 @@ namespace BrilaTec
             this.radioBaudRate9_ = new System.Windows.Forms.RadioButton();
             this.radioBaudRate56_ = new System.Windows.Forms.RadioButton();
             this.radioBaudRate38_ = new System.Windows.Forms.RadioButton();
-            this.button2 = new System.Windows.Forms.Button();
+            this.okBtn = new System.Windows.Forms.Button();
             this.menuStrip1.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.tabControl1.SuspendLayout();
@@ -347,7 +347,7 @@ namespace BrilaTec
             this.panel3.Controls.Add(this.groupBox1);
             this.panel3.Controls.Add(this.cancelBtn);
             this.panel3.Controls.Add(this.groupBoxPort);
-            this.panel3.Controls.Add(this.button2);
+            this.panel3.Controls.Add(this.okBtn);
             this.panel3.Location = new System.Drawing.Point(271, 20);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(586, 10);
@@ -443,18 +443,18 @@ namespace BrilaTec
             this.radioBaudRate38_.UseVisualStyleBackColor = true;
             this.radioBaudRate38_.CheckedChanged += new System.EventHandler(this.radioBaudRate__CheckedChanged);
             // 
-            // button2
+            // okBtn
             // 
-            this.button2.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.button2.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.button2.Location = new System.Drawing.Point(48, 53);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(103, 23);
-            this.button2.TabIndex = 8;
-            this.button2.Text = "Ok";
-            this.button2.UseCompatibleTextRendering = true;
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.okBtn_Click);
+            this.okBtn.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.okBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.okBtn.Location = new System.Drawing.Point(48, 53);
+            this.okBtn.Name = "okBtn";
+            this.okBtn.Size = new System.Drawing.Size(103, 23);
+            this.okBtn.TabIndex = 8;
+            this.okBtn.Text = "Ok";
+            this.okBtn.UseCompatibleTextRendering = true;
+            this.okBtn.UseVisualStyleBackColor = true;
+            this.okBtn.Click += new System.EventHandler(this.okBtn_Click);
             // 
             // SxgaFrm
             // 
@@ -518,7 +518,7 @@ namespace BrilaTec
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.ToolStripMenuItem productsToolStripMenuItem;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button okBtn;
         private System.Windows.Forms.ToolStripMenuItem checkForUpdatesToolStripMenuItem;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TabPage tabPage2;

@@ -44,7 +44,7 @@ namespace BrilaTec.Tests
             if (productKey != null)
             {
                 Find<RadioButton>("radioButtonProduct_" + productKey).Checked = true;
-                Click("button2");
+                Click("okBtn");
             }
         }
 

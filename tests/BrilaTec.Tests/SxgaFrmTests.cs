@@ -70,7 +70,7 @@ namespace BrilaTec.Tests
             using (Board board = new Board("SXGA"))
             {
                 Menu(board, "portPropertiesToolStripMenuItem").PerformClick();
-                ((Button)board.Find<Panel>("panel3").Controls["button2"]).PerformClick();
+                ((Button)board.Find<Panel>("panel3").Controls["okBtn"]).PerformClick();
                 Assert.True(board.Form.port.IsOpen);
                 board.Store('D', 5, 0x41);
                 board.Form.rcvFlag = true;
