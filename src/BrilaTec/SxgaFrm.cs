@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 using System.IO;
 using System.IO.Ports;
 using BrilaTec.Products;
-using System.Diagnostics;
 
 
 
@@ -222,8 +221,7 @@ namespace BrilaTec
             // have a parameterless constructor, implement IProduct_Control and derive from
             // UserControl, or the lines below throw.
             Type type = Type.GetType("BrilaTec.Products.Product" + productKey + "_Control");
-            object o = Activator.CreateInstance(type);
-            product = (IProduct_Control)o;
+            product = (IProduct_Control)Activator.CreateInstance(type);
             product.initControl(this);
 
 
@@ -406,8 +404,7 @@ namespace BrilaTec
         private void cableConnectionGuideToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string fpath = Path.Combine(Application.StartupPath, "SXGA V2 Cable Connection Guide.pdf");
-            var process = new Process();
-            process = System.Diagnostics.Process.Start("IExplore.exe", fpath);
+            System.Diagnostics.Process.Start("IExplore.exe", fpath);
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -725,8 +722,7 @@ namespace BrilaTec
         private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SXGAProductUpdate product_update = new SXGAProductUpdate();
-            DialogResult result;
-            result = product_update.ShowDialog(this);
+            product_update.ShowDialog(this);
             product_update.Dispose();
 
 
