@@ -2810,7 +2810,7 @@ namespace BrilaTec.Products
             this.Controls.Add(this.panelMain);
             this.Name = "ProductVGA_Control";
             this.Size = new System.Drawing.Size(1050, 682);
-            this.Load += new System.EventHandler(this.ProductWVGA_Control_Load);
+            this.Load += new System.EventHandler(this.ProductVGA_Control_Load);
             this.panelMain.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.groupBox8.ResumeLayout(false);

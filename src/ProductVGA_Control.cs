@@ -281,7 +281,7 @@ namespace BrilaTec.Products
             
         }
 
-        private void ProductWVGA_Control_Load(object sender, EventArgs e) {
+        private void ProductVGA_Control_Load(object sender, EventArgs e) {
             // The order of this array sets the index that setRegisters uses: index i is register
             // i, and oled450Txt holds register 50.
             oledTxt = new[] {
