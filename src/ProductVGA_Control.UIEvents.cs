@@ -1108,8 +1108,8 @@ namespace BrilaTec.Products
         //cropTopNum
         private void cropTopNum_ValueChanged(object sender, EventArgs e)
         {
-            int np = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
-            screenPnl.Height = scrnSizeY - np;
+            int adjust = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
+            screenPnl.Height = scrnSizeY - adjust;
             // The preview panel shrinks by the crop on both sides and shifts down by the top crop,
             // keeping the visible area aligned inside the margin.
             screenPnl.Top = Convert.ToInt32((pnlMargin + cropTopNum.Value));
@@ -1137,8 +1137,8 @@ namespace BrilaTec.Products
         //cropBotNum
         private void cropBotNum_ValueChanged(object sender, EventArgs e)
         {
-            int np = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
-            screenPnl.Height = scrnSizeY - np;
+            int adjust = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
+            screenPnl.Height = scrnSizeY - adjust;
 
             if (dispAdd5CRad.Checked)
             {
@@ -1161,8 +1161,8 @@ namespace BrilaTec.Products
         //cropLeftNum
         private void cropLeftNum_ValueChanged(object sender, EventArgs e)
         {
-            int np = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
-            screenPnl.Width = scrnSizeX - np;
+            int adjust = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
+            screenPnl.Width = scrnSizeX - adjust;
             // Same preview rule horizontally: width loses left plus right crop, left edge moves by
             // the left crop.
             screenPnl.Left = Convert.ToInt32((pnlMargin + cropLeftNum.Value));
@@ -1190,8 +1190,8 @@ namespace BrilaTec.Products
         //cropRightNum
         private void cropRightNum_ValueChanged(object sender, EventArgs e)
         {
-            int np = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
-            screenPnl.Width = scrnSizeX - np;
+            int adjust = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
+            screenPnl.Width = scrnSizeX - adjust;
 
             if (dispAdd5CRad.Checked)
             {
