@@ -1267,10 +1267,7 @@ namespace BrilaTec.Products
         {
             // Splits a value into eight flags, index 0 the lowest bit; 0xA5 sets indexes 0, 2, 5
             // and 7. Values above 255 still set only these eight.
-            bool[] retval;
-            bool[] tmpVal = new bool[8];
-
-            retval = tmpVal;
+            bool[] retval = new bool[8];
 
 
             //the following tests check the byte[num] against deceasing values
