@@ -205,7 +205,7 @@ namespace BrilaTec.Products
                     else if (cnt == 3)
                     {
                         //convert low byte of cropRead and high byte of crop read and write to cropRightNum
-                        tmp = new decimal(0x4ff) - (Convert.ToDecimal(data[0]) + new decimal(0x400));
+                        tmp = 0x4ff - (Convert.ToDecimal(data[0]) + 0x400);
 
                         // A right-crop value of zero or above 223 makes the loop repeat the same
                         // register: cnt and i both step back so the next pass rereads it, at most
@@ -232,7 +232,7 @@ namespace BrilaTec.Products
                     else if (cnt == 7)
                     {
                         //convert low byte of cropRead and high byte of crop read and write to cropBotNUm
-                        cropBotNum.Value = new decimal(0x3ff) - (new decimal(0x300) + Convert.ToDecimal(data[0]));
+                        cropBotNum.Value = 0x3ff - (0x300 + Convert.ToDecimal(data[0]));
                     }
                     else
                     {
