@@ -205,7 +205,7 @@ namespace BrilaTec.Products
                     else if (cnt == 3)
                     {
                         //convert low byte of cropRead and high byte of crop read and write to cropRightNum
-                        tmp = new decimal(0x4ff) - (Convert.ToDecimal(data[0]) + new decimal(0x400));
+                        tmp = 0x4ff - (Convert.ToDecimal(data[0]) + 0x400);
 
                         // A right-crop value of zero or above 223 makes the loop repeat the same
                         // register: cnt and i both step back so the next pass rereads it, at most
@@ -232,7 +232,7 @@ namespace BrilaTec.Products
                     else if (cnt == 7)
                     {
                         //convert low byte of cropRead and high byte of crop read and write to cropBotNUm
-                        cropBotNum.Value = new decimal(0x3ff) - (new decimal(0x300) + Convert.ToDecimal(data[0]));
+                        cropBotNum.Value = 0x3ff - (0x300 + Convert.ToDecimal(data[0]));
                     }
                     else
                     {
@@ -1108,8 +1108,8 @@ namespace BrilaTec.Products
         //cropTopNum
         private void cropTopNum_ValueChanged(object sender, EventArgs e)
         {
-            int np = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
-            screenPnl.Height = scrnSizeY - np;
+            int adjust = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
+            screenPnl.Height = scrnSizeY - adjust;
             // The preview panel shrinks by the crop on both sides and shifts down by the top crop,
             // keeping the visible area aligned inside the margin.
             screenPnl.Top = Convert.ToInt32((pnlMargin + cropTopNum.Value));
@@ -1137,8 +1137,8 @@ namespace BrilaTec.Products
         //cropBotNum
         private void cropBotNum_ValueChanged(object sender, EventArgs e)
         {
-            int np = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
-            screenPnl.Height = scrnSizeY - np;
+            int adjust = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
+            screenPnl.Height = scrnSizeY - adjust;
 
             if (dispAdd5CRad.Checked)
             {
@@ -1161,8 +1161,8 @@ namespace BrilaTec.Products
         //cropLeftNum
         private void cropLeftNum_ValueChanged(object sender, EventArgs e)
         {
-            int np = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
-            screenPnl.Width = scrnSizeX - np;
+            int adjust = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
+            screenPnl.Width = scrnSizeX - adjust;
             // Same preview rule horizontally: width loses left plus right crop, left edge moves by
             // the left crop.
             screenPnl.Left = Convert.ToInt32((pnlMargin + cropLeftNum.Value));
@@ -1190,8 +1190,8 @@ namespace BrilaTec.Products
         //cropRightNum
         private void cropRightNum_ValueChanged(object sender, EventArgs e)
         {
-            int np = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
-            screenPnl.Width = scrnSizeX - np;
+            int adjust = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
+            screenPnl.Width = scrnSizeX - adjust;
 
             if (dispAdd5CRad.Checked)
             {
@@ -1267,10 +1267,7 @@ namespace BrilaTec.Products
         {
             // Splits a value into eight flags, index 0 the lowest bit; 0xA5 sets indexes 0, 2, 5
             // and 7. Values above 255 still set only these eight.
-            bool[] retval;
-            bool[] tmpVal = new bool[8];
-
-            retval = tmpVal;
+            bool[] retval = new bool[8];
 
 
             //the following tests check the byte[num] against deceasing values
