@@ -2361,7 +2361,7 @@ namespace BrilaTec.Products
             this.button2.Location = new System.Drawing.Point(183, 8);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(101, 23);
-            this.button2.TabIndex = CROP_OFFSET_OLED_1;
+            this.button2.TabIndex = 100;
             this.button2.Text = "Rd FPGA Regs";
             this.button2.UseCompatibleTextRendering = true;
             this.button2.UseVisualStyleBackColor = true;
@@ -4370,7 +4370,7 @@ namespace BrilaTec.Products
             //
             // buttonIsoWrite
             //
-            this.buttonIsoWrite.Location = new System.Drawing.Point(CROP_OFFSET_OLED_1, 96);
+            this.buttonIsoWrite.Location = new System.Drawing.Point(100, 96);
             this.buttonIsoWrite.Name = "buttonIsoWrite";
             this.buttonIsoWrite.Size = new System.Drawing.Size(57, 19);
             this.buttonIsoWrite.TabIndex = 86;
@@ -4618,7 +4618,7 @@ namespace BrilaTec.Products
             //
             // OutputVertical
             //
-            this.OutputVertical.Location = new System.Drawing.Point(CROP_OFFSET_OLED_1, 35);
+            this.OutputVertical.Location = new System.Drawing.Point(100, 35);
             this.OutputVertical.Maximum = new decimal(new int[] {
             1024,
             0,
@@ -4663,7 +4663,7 @@ namespace BrilaTec.Products
             // buttonOutputResWrite
             //
             this.buttonOutputResWrite.Enabled = false;
-            this.buttonOutputResWrite.Location = new System.Drawing.Point(CROP_OFFSET_OLED_1, 64);
+            this.buttonOutputResWrite.Location = new System.Drawing.Point(100, 64);
             this.buttonOutputResWrite.Name = "buttonOutputResWrite";
             this.buttonOutputResWrite.Size = new System.Drawing.Size(57, 19);
             this.buttonOutputResWrite.TabIndex = 88;
@@ -4789,7 +4789,7 @@ namespace BrilaTec.Products
             // label72
             //
             this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(110, CROP_OFFSET_OLED_1);
+            this.label72.Location = new System.Drawing.Point(110, 100);
             this.label72.Name = "label72";
             this.label72.Size = new System.Drawing.Size(15, 13);
             this.label72.TabIndex = 28;
@@ -4848,7 +4848,7 @@ namespace BrilaTec.Products
             //
             // InputVertical
             //
-            this.InputVertical.Location = new System.Drawing.Point(CROP_OFFSET_OLED_1, 36);
+            this.InputVertical.Location = new System.Drawing.Point(100, 36);
             this.InputVertical.Maximum = new decimal(new int[] {
             480,
             0,
@@ -4893,7 +4893,7 @@ namespace BrilaTec.Products
             // buttonInputResWrite
             //
             this.buttonInputResWrite.Enabled = false;
-            this.buttonInputResWrite.Location = new System.Drawing.Point(CROP_OFFSET_OLED_1, 68);
+            this.buttonInputResWrite.Location = new System.Drawing.Point(100, 68);
             this.buttonInputResWrite.Name = "buttonInputResWrite";
             this.buttonInputResWrite.Size = new System.Drawing.Size(57, 19);
             this.buttonInputResWrite.TabIndex = 86;
@@ -4957,7 +4957,7 @@ namespace BrilaTec.Products
             //
             // buttonDimFactorWrite
             //
-            this.buttonDimFactorWrite.Location = new System.Drawing.Point(CROP_OFFSET_OLED_1, 33);
+            this.buttonDimFactorWrite.Location = new System.Drawing.Point(100, 33);
             this.buttonDimFactorWrite.Name = "buttonDimFactorWrite";
             this.buttonDimFactorWrite.Size = new System.Drawing.Size(57, 18);
             this.buttonDimFactorWrite.TabIndex = 85;
@@ -4968,7 +4968,7 @@ namespace BrilaTec.Products
             //
             // buttonDimFactorRead
             //
-            this.buttonDimFactorRead.Location = new System.Drawing.Point(CROP_OFFSET_OLED_1, 12);
+            this.buttonDimFactorRead.Location = new System.Drawing.Point(100, 12);
             this.buttonDimFactorRead.Name = "buttonDimFactorRead";
             this.buttonDimFactorRead.Size = new System.Drawing.Size(57, 19);
             this.buttonDimFactorRead.TabIndex = 85;

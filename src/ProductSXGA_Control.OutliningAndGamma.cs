@@ -348,7 +348,7 @@ namespace BrilaTec.Products
             caller.port.Write("n");
             caller.delay(caller.delM);
             // Only the low byte of the scaled gamma value is sent, so products above 255 wrap.
-            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * CROP_OFFSET_OLED_1)), 0, 1);
+            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * 100)), 0, 1);
             caller.delay(caller.delM);
             caller.port.Write("M");
             caller.delay(caller.delM);
@@ -361,7 +361,7 @@ namespace BrilaTec.Products
         {
             caller.port.Write("n");
             caller.delay(caller.delM);
-            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * CROP_OFFSET_OLED_1)), 0, 1);
+            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * 100)), 0, 1);
             caller.delay(caller.delM);
             caller.port.Write("M");
             caller.delay(caller.delM);
@@ -480,7 +480,7 @@ namespace BrilaTec.Products
 			decimal gammaValue;
 			// The scaled value is split into two bytes here, unlike the single byte sent by the
 			// other gamma handlers; a scaled value of 512 gives 2 and 0.
-			gammaValue = Convert.ToDecimal(SystemGammaNum2.Value) * CROP_OFFSET_OLED_1;
+			gammaValue = Convert.ToDecimal(SystemGammaNum2.Value) * 100;
 			gammaValueMSB = (int)(gammaValue / 256);
 			gammaValueLSB = (int)(gammaValue - (gammaValueMSB * 256));
 			caller.port.Write("D");
