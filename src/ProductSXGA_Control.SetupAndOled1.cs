@@ -517,10 +517,10 @@ namespace BrilaTec.Products
                 // On a timeout the handler returns without sending the trailing M.
                 if (caller.waitForRead(2000) == false) return;
 
-                byte[] buffer = new byte[1];
-                buffer[0] = caller.data[0];
+                byte[] data = new byte[1];
+                data[0] = caller.data[0];
                 // Logs each register as its decimal address followed by the hex byte returned.
-                writeMsg(i + ":   " + caller.byte2Hex(buffer));               
+                writeMsg(i + ":   " + caller.byte2Hex(data));               
                     
             }
             caller.port.Write("M");                 // Move to main page
@@ -545,16 +545,16 @@ namespace BrilaTec.Products
 
             // The spin box value is taken, not its text, which still shows the old value here.
             // Anything above 0x7F is clamped to 127 before it is sent, so 0xA0 becomes 0x7F.
-            int temp = (int)brightNum.Value;
+            int value = (int)brightNum.Value;
 
-            if (temp > 127)
-                temp = 127;
+            if (value > 127)
+                value = 127;
             // Register 16 holds brightness. The pointer is set first, then J loads the value byte,
             // then W commits it.
             caller.port.Write("H" + Convert.ToChar(16));
             caller.delay(caller.delH);
             caller.port.Write("J");
-            caller.port.Write(BitConverter.GetBytes(temp), 0, 1);
+            caller.port.Write(BitConverter.GetBytes(value), 0, 1);
             caller.delay(caller.delJ);
             caller.port.Write("W");                               //WRITE
             caller.delay(caller.delW);
@@ -562,7 +562,7 @@ namespace BrilaTec.Products
             
             // The register field shows the clamped value, in hex without zero padding. A value of
             // 127 is shown as 7F.
-            oledTxt[16].Text = (temp).ToString("X");
+            oledTxt[16].Text = (value).ToString("X");
 
             caller.port.Write("M");
             brightNum.Enabled = true;
@@ -697,17 +697,17 @@ namespace BrilaTec.Products
                         return; 
                     }
 
-                    byte[] buffer = new byte[1];
-                    buffer[0] = caller.data[0];
-                    sinChgTxt.Text = caller.byte2Hex(buffer);
-                    if (address < oledTxt.Length) oledTxt[address].Text = caller.byte2Hex(buffer);
+                    byte[] data = new byte[1];
+                    data[0] = caller.data[0];
+                    sinChgTxt.Text = caller.byte2Hex(data);
+                    if (address < oledTxt.Length) oledTxt[address].Text = caller.byte2Hex(data);
 
                   // byte2Hex can return one digit. It is padded here so the fields always hold two
                   // hex characters, for example 0A.
-                  if (caller.byte2Hex(buffer).Length < 2)
+                  if (caller.byte2Hex(data).Length < 2)
                   {
-                    sinChgTxt.Text = "0" + caller.byte2Hex(buffer);
-                    oledTxt[address].Text = "0" + caller.byte2Hex(buffer);
+                    sinChgTxt.Text = "0" + caller.byte2Hex(data);
+                    oledTxt[address].Text = "0" + caller.byte2Hex(data);
                   }
 
                   // A reading of FF from register 0 is shown as 00.
@@ -723,13 +723,13 @@ namespace BrilaTec.Products
                   // 80.00 F and 26.67 C.
                   if (Convert.ToInt32(address) == 20)          //If Temp Register
                   {
-                      float einheit = 255.0f;
-                      einheit = buffer[0] / einheit;
-                      einheit *= 120.0f;
+                      float tFloat = 255.0f;
+                      tFloat = data[0] / tFloat;
+                      tFloat *= 120.0f;
 
-                      tempCLbl.Text = String.Format("{0:00.00 F}", einheit);
-                      einheit = (einheit - 32) * 5 / 9;
-                      tempFLbl.Text = String.Format("{0:00.00 C}", einheit);
+                      tempCLbl.Text = String.Format("{0:00.00 F}", tFloat);
+                      tFloat = (tFloat - 32) * 5 / 9;
+                      tempFLbl.Text = String.Format("{0:00.00 C}", tFloat);
                   }
 
 
@@ -738,7 +738,7 @@ namespace BrilaTec.Products
                   if (Convert.ToInt32(address) == 16)          //If Brightness Register
                   {
                       // Register 16 is mirrored into the brightness box as the raw hex byte.
-                      brightNum.Text = caller.byte2Hex(buffer);
+                      brightNum.Text = caller.byte2Hex(data);
                   }
             }
 
@@ -851,17 +851,17 @@ namespace BrilaTec.Products
                     return;
                 }   
 
-                byte[] buffer = new byte[1];
-                buffer[0] = caller.data[0];
+                byte[] data = new byte[1];
+                data[0] = caller.data[0];
 
                 // Pads a single hex digit to two, as in the single-register read.
-                if (caller.byte2Hex(buffer).Length == 1)
+                if (caller.byte2Hex(data).Length == 1)
                 {
-                    oledTxt[i].Text = "0" + caller.byte2Hex(buffer);
+                    oledTxt[i].Text = "0" + caller.byte2Hex(data);
                 }
                 else
                 {
-                    oledTxt[i].Text = caller.byte2Hex(buffer);
+                    oledTxt[i].Text = caller.byte2Hex(data);
                 }
 
                 // The same FF-to-00 display rule for register 0 as in the single-register read.
@@ -870,22 +870,22 @@ namespace BrilaTec.Products
                     oledTxt[0].Text = "00";
                 }
 
-                // The same temperature scaling as the single-register read. buffer always has one
+                // The same temperature scaling as the single-register read. data always has one
                 // element, so the length test always passes.
-                if (( (i == 20) && (buffer.Length > 0)))                                     //If Temp Register
+                if (( (i == 20) && (data.Length > 0)))                                     //If Temp Register
                 {
-                    float einheit = 255.0f;
-                    einheit = buffer[0] / einheit;
-                    einheit *= 120.0f;
+                    float tFloat = 255.0f;
+                    tFloat = data[0] / tFloat;
+                    tFloat *= 120.0f;
 
-                    tempCLbl.Text = String.Format("{0:00.00 F}", einheit);
-                    einheit = (einheit - 32) * 5 / 9;
-                    tempFLbl.Text = String.Format("{0:00.00 C}", einheit);
+                    tempCLbl.Text = String.Format("{0:00.00 F}", tFloat);
+                    tFloat = (tFloat - 32) * 5 / 9;
+                    tempFLbl.Text = String.Format("{0:00.00 C}", tFloat);
                 }
                 
                 if (i == 16)                                                         //Brightness Register
                 {
-                    brightNum.Text = caller.byte2Hex(buffer);
+                    brightNum.Text = caller.byte2Hex(data);
                 }
                
             }
@@ -982,12 +982,12 @@ namespace BrilaTec.Products
                    return;
                }  
 
-               byte[] buffer1 = caller.data;
-               byte[] buffer2 = caller.gammaData;
+               byte[] data = caller.data;
+               byte[] gammaRdData = caller.gammaData;
 
                // Rebuilds the entry from the high and low bytes. A high byte of 3 and a low byte
                // of 232 gives 1000.
-               gammaTxt[i].Text = Convert.ToString(buffer1[0] * 256 + buffer2[0]);
+               gammaTxt[i].Text = Convert.ToString(data[0] * 256 + gammaRdData[0]);
 
 
            }
