@@ -48,20 +48,20 @@ namespace BrilaTec.Products
                 tempBtn.Enabled = true;
                 return;
             }
-            byte[] temp_data = new byte[1];
-            temp_data[0] = caller.data[0];
+            byte[] data = new byte[1];
+            data[0] = caller.data[0];
 
             // Parse to the floating value
-            float value = 255;
+            float tFloat = 255;
             // The raw byte is scaled over a 0 to 120 range, so 0x80 (128) gives 128 / 255 * 120 =
             // 60.24.
-            value = (float)temp_data[0] / value;
-            value *= 120;
-            tempCLbl.Text = string.Format("{0:00.00 F}", value);
+            tFloat = (float)data[0] / tFloat;
+            tFloat *= 120;
+            tempCLbl.Text = string.Format("{0:00.00 F}", tFloat);
 
             // The first value is then converted with (x - 32) * 5 / 9, so 60.24 becomes 15.69.
-            value = ((float)value - 32) * 5 / 9;
-            tempFLbl.Text = string.Format("{0:00.00 C}", value);
+            tFloat = ((float)tFloat - 32) * 5 / 9;
+            tempFLbl.Text = string.Format("{0:00.00 C}", tFloat);
 
             caller.port.Write("M");		// tell to Return back to menu mode
             tempBtn.Enabled = true;
@@ -99,14 +99,14 @@ namespace BrilaTec.Products
                     fpgaReadBtn.Enabled = true;
                     return;
                 }
-                byte[] temp_data = new byte[1];
-                temp_data[0] = caller.data[0];
+                byte[] data = new byte[1];
+                data[0] = caller.data[0];
                 // The reading is padded to two hex digits because parseFpga takes the low digit
                 // with Substring(1).
-                if (caller.byte2Hex(temp_data).Length == 1)
-                    fpgaTxt[RegAdd].Text = "0" + caller.byte2Hex(temp_data);
+                if (caller.byte2Hex(data).Length == 1)
+                    fpgaTxt[RegAdd].Text = "0" + caller.byte2Hex(data);
                 else
-                    fpgaTxt[RegAdd].Text = caller.byte2Hex(temp_data);
+                    fpgaTxt[RegAdd].Text = caller.byte2Hex(data);
             }
 
             // parse in display
@@ -187,8 +187,8 @@ namespace BrilaTec.Products
                     statusBtn.Enabled = true;
                     return;
                 }
-                byte[] temp = caller.data;
-                if (temp.Length > 0)
+                byte[] data = caller.data;
+                if (data.Length > 0)
                 {
                     switch (RegAdd)
                     {
@@ -460,9 +460,9 @@ namespace BrilaTec.Products
                 caller.port.Write("E");
                 if (!caller.waitForRead(2000))
                     return;
-                byte[] temp_data = new byte[1];
-                temp_data[0] = caller.data[0];
-                writeMsg(RegAdd + ":   " + caller.byte2Hex(temp_data));
+                byte[] data = new byte[1];
+                data[0] = caller.data[0];
+                writeMsg(RegAdd + ":   " + caller.byte2Hex(data));
             }
             // After the loop, caller.data holds the 0x6A reply. Its top bit enables groupBox1.
             if (caller.data[0] >= 128)
@@ -582,31 +582,31 @@ namespace BrilaTec.Products
                     oled_ReadBtn.Enabled = true;
                     return;
                 }
-                byte[] temp_data = new byte[1];
-                temp_data[0] = caller.data[0];
-                if (caller.byte2Hex(temp_data).Length == 1)
-                    oled_Txt[Reg].Text = "0" + caller.byte2Hex(temp_data);
+                byte[] data = new byte[1];
+                data[0] = caller.data[0];
+                if (caller.byte2Hex(data).Length == 1)
+                    oled_Txt[Reg].Text = "0" + caller.byte2Hex(data);
                 else
-                    oled_Txt[Reg].Text = caller.byte2Hex(temp_data);
+                    oled_Txt[Reg].Text = caller.byte2Hex(data);
                 // Register 0 reading "FF" is shown as "00".
                 if (Reg == 0x00 && oled_Txt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase))
                     oled_Txt[0].Text = "00";
                 // Register 0x14 is the temperature byte and gets the same scaling as the
                 // temperature button.
-                if (Reg == 0x14 && temp_data.Length > 0)
+                if (Reg == 0x14 && data.Length > 0)
                 {
-                    float value = 255;
-                    value = (float)temp_data[0] / value;
-                    value *= 120;
-                    temp_CLbl.Text = string.Format("{0:00.00 F}", value);
+                    float tFloat = 255;
+                    tFloat = (float)data[0] / tFloat;
+                    tFloat *= 120;
+                    temp_CLbl.Text = string.Format("{0:00.00 F}", tFloat);
 
-                    value = ((float)value - 32) * 5 / 9;
-                    temp_FLbl.Text = string.Format("{0:00.00 C}", value);
+                    tFloat = ((float)tFloat - 32) * 5 / 9;
+                    temp_FLbl.Text = string.Format("{0:00.00 C}", tFloat);
                 }
                 // Register 0x10 mirrors into the brightness control.
                 if (Reg == 0x10)
                 {
-                    bright_Num.Text = caller.byte2Hex(temp_data);
+                    bright_Num.Text = caller.byte2Hex(data);
                 }
             }
             caller.port.Write("M");
@@ -703,14 +703,14 @@ namespace BrilaTec.Products
                     sinChg_ReadBtn.Enabled = true;
                     return;
                 }
-                byte[] temp_data = new byte[1];
-                temp_data[0] = caller.data[0];
-                sinChg_Txt.Text = caller.byte2Hex(temp_data);
-                if (RegAdd < oled_Txt.Length) oled_Txt[RegAdd].Text = caller.byte2Hex(temp_data);
-                if (caller.byte2Hex(temp_data).Length < 2)
+                byte[] data = new byte[1];
+                data[0] = caller.data[0];
+                sinChg_Txt.Text = caller.byte2Hex(data);
+                if (RegAdd < oled_Txt.Length) oled_Txt[RegAdd].Text = caller.byte2Hex(data);
+                if (caller.byte2Hex(data).Length < 2)
                 {
-                    sinChg_Txt.Text = "0" + caller.byte2Hex(temp_data);
-                    oled_Txt[RegAdd].Text = "0" + caller.byte2Hex(temp_data);
+                    sinChg_Txt.Text = "0" + caller.byte2Hex(data);
+                    oled_Txt[RegAdd].Text = "0" + caller.byte2Hex(data);
                 }
 
                 if (RegAdd == 0x00 && oled_Txt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase))
@@ -721,18 +721,18 @@ namespace BrilaTec.Products
 
                 if (RegAdd == 0x14)
                 {
-                    float value = 255;
-                    value = (float)temp_data[0] / value;
-                    value *= 120;
-                    temp_CLbl.Text = string.Format("{0:00.00 F}", value);
+                    float tFloat = 255;
+                    tFloat = (float)data[0] / tFloat;
+                    tFloat *= 120;
+                    temp_CLbl.Text = string.Format("{0:00.00 F}", tFloat);
 
-                    value = ((float)value - 32) * 5 / 9;
-                    temp_FLbl.Text = string.Format("{0:00.00 C}", value);
+                    tFloat = ((float)tFloat - 32) * 5 / 9;
+                    temp_FLbl.Text = string.Format("{0:00.00 C}", tFloat);
 
                 }
                 if (RegAdd == 0x10)
                 {
-                    bright_Num.Text = caller.byte2Hex(temp_data);
+                    bright_Num.Text = caller.byte2Hex(data);
                 }
             }
             caller.port.Write("M");		// tell to Return back to menu mode
@@ -1020,17 +1020,17 @@ namespace BrilaTec.Products
                 temp_Btn.Enabled = true;
                 return;
             }
-            byte[] temp_data = new byte[1];
-            temp_data[0] = caller.data[0];
+            byte[] data = new byte[1];
+            data[0] = caller.data[0];
 
             // Parse to the floating value
-            float value = 255;
-            value = (float)temp_data[0] / value;
-            value *= 120;
-            temp_CLbl.Text = string.Format("{0:00.00 F}", value);
+            float tFloat = 255;
+            tFloat = (float)data[0] / tFloat;
+            tFloat *= 120;
+            temp_CLbl.Text = string.Format("{0:00.00 F}", tFloat);
 
-            value = ((float)value - 32) * 5 / 9;
-            temp_FLbl.Text = string.Format("{0:00.00 C}", value);
+            tFloat = ((float)tFloat - 32) * 5 / 9;
+            temp_FLbl.Text = string.Format("{0:00.00 C}", tFloat);
 
 
             caller.port.Write("M");		// tell to Return back to menu mode
@@ -1092,20 +1092,20 @@ namespace BrilaTec.Products
                     return;
                 }
 
-                byte[] temp = new byte[1];
-                temp[0] = caller.data[0];
+                byte[] dataByte = new byte[1];
+                dataByte[0] = caller.data[0];
 
                 if (i == 0)
                 {
-                    ICR.Value = Convert.ToDecimal(temp[0]);
+                    ICR.Value = Convert.ToDecimal(dataByte[0]);
                 }
                 else if (i == 1)
                 {
-                    ICG.Value = Convert.ToDecimal(temp[0]);
+                    ICG.Value = Convert.ToDecimal(dataByte[0]);
                 }
                 else if (i == 2)
                 {
-                    ICB.Value = Convert.ToDecimal(temp[0]);
+                    ICB.Value = Convert.ToDecimal(dataByte[0]);
                 }
             }
             buttonIsoRead.Enabled = true;
