@@ -89,11 +89,11 @@ namespace BrilaTec.Products
 				// On timeout the button is re-enabled and the method returns, so channels already
 				// read keep their new values while later ones keep their old values.
 				if (!caller.waitForRead(2000)) { buttonOutlineRead.Enabled = true; return; }
-				byte[] temp = { caller.data[0] };
+				byte[] dataByte = { caller.data[0] };
 
-				if (i == 0) { OCR.Value = Convert.ToDecimal(temp[0]); }
-				else if (i == 1) { OCG.Value = Convert.ToDecimal(temp[0]); }
-				else { OCB.Value = Convert.ToDecimal(temp[0]); }
+				if (i == 0) { OCR.Value = Convert.ToDecimal(dataByte[0]); }
+				else if (i == 1) { OCG.Value = Convert.ToDecimal(dataByte[0]); }
+				else { OCB.Value = Convert.ToDecimal(dataByte[0]); }
 			}
 
 			buttonOutlineRead.Enabled = true;
@@ -167,11 +167,11 @@ namespace BrilaTec.Products
 			{
 				caller.rcvFlag = true;
 				if (!caller.waitForRead(2000)) { buttonRangeRead.Enabled = true; return; }
-				byte[] temp = { caller.data[0] };
+				byte[] dataByte = { caller.data[0] };
 
-				if (i == 0) { RCR.Value = Convert.ToDecimal(temp[0]); }
-				else if (i == 1) { RCG.Value = Convert.ToDecimal(temp[0]); }
-				else { RCB.Value = Convert.ToDecimal(temp[0]); }
+				if (i == 0) { RCR.Value = Convert.ToDecimal(dataByte[0]); }
+				else if (i == 1) { RCG.Value = Convert.ToDecimal(dataByte[0]); }
+				else { RCB.Value = Convert.ToDecimal(dataByte[0]); }
 			}
 
 			buttonRangeRead.Enabled = true;
@@ -217,8 +217,8 @@ namespace BrilaTec.Products
 			caller.rcvFlag = true;
 			if (!caller.waitForRead(2000)) { buttonDimFactorRead.Enabled = true; return; }
 
-			byte[] temp = { caller.data[0] };
-			DimFactor.Value = Convert.ToDecimal(temp[0]);
+			byte[] dataByte = { caller.data[0] };
+			DimFactor.Value = Convert.ToDecimal(dataByte[0]);
 
 			buttonDimFactorRead.Enabled = true;
 		}
@@ -291,9 +291,9 @@ namespace BrilaTec.Products
 
 			caller.rcvFlag = true;
 			if (!caller.waitForRead(2000)) { buttonDebounceRead.Enabled = true; return; }
-			byte[] temp = { caller.data[0] };
+			byte[] dataByte = { caller.data[0] };
 
-			debounceTime.Value = Convert.ToDecimal(temp[0]);
+			debounceTime.Value = Convert.ToDecimal(dataByte[0]);
 
 			buttonDebounceRead.Enabled = true;
 		}
@@ -319,14 +319,14 @@ namespace BrilaTec.Products
                 caller.rcvFlag = true;
                 caller.port.Write("E");
                 if (!caller.waitForRead(2000)) { buttonXYPosRead.Enabled = true; return; }
-				byte[] temp = { caller.data[0] };
+				byte[] data = { caller.data[0] };
 
-				if (i == CROP_OFFSET_OLED_1) { cropLeftNum.Value	= Convert.ToDecimal(temp[0]); }
-				else if (i == 101) { cropRightNum.Value	= Convert.ToDecimal(temp[0]); }
-				else if (i == 102) { cropTopNum.Value	= Convert.ToDecimal(temp[0]); }
-				else if (i == 103) { cropBotNum.Value	= Convert.ToDecimal(temp[0]); }
-                else if (i == 104) { posXNum.Maximum = cropLeftNum.Value + cropRightNum.Value; posXNum.Value = Convert.ToDecimal(temp[0]); }
-				else if (i == 105) { posYNum.Maximum = cropTopNum.Value  + cropBotNum.Value;   posYNum.Value = Convert.ToDecimal(temp[0]); }
+				if (i == CROP_OFFSET_OLED_1) { cropLeftNum.Value	= Convert.ToDecimal(data[0]); }
+				else if (i == 101) { cropRightNum.Value	= Convert.ToDecimal(data[0]); }
+				else if (i == 102) { cropTopNum.Value	= Convert.ToDecimal(data[0]); }
+				else if (i == 103) { cropBotNum.Value	= Convert.ToDecimal(data[0]); }
+                else if (i == 104) { posXNum.Maximum = cropLeftNum.Value + cropRightNum.Value; posXNum.Value = Convert.ToDecimal(data[0]); }
+				else if (i == 105) { posYNum.Maximum = cropTopNum.Value  + cropBotNum.Value;   posYNum.Value = Convert.ToDecimal(data[0]); }
             }
             buttonXYPosRead.Enabled = true;
         }
@@ -560,10 +560,10 @@ namespace BrilaTec.Products
             caller.port.Write("t");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM1.Enabled = true; return;}
-            byte[] temp = { caller.data[0] };
-            daOffset1.Text = caller.byte2Hex(temp);
+            byte[] data = { caller.data[0] };
+            daOffset1.Text = caller.byte2Hex(data);
 			// A one-digit hex result is padded to two digits, so 10 shows as "0A".
-			if (caller.byte2Hex(temp).Length < 2) { daOffset1.Text = ("0" + caller.byte2Hex(temp)); }
+			if (caller.byte2Hex(data).Length < 2) { daOffset1.Text = ("0" + caller.byte2Hex(data)); }
 
             caller.port.Write("H" + Convert.ToChar(20));				//EEPROM OLED 1 read
 			caller.delay(caller.delM);
@@ -571,9 +571,9 @@ namespace BrilaTec.Products
             caller.port.Write("t");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM1.Enabled = true; return;}
-            temp[0] = caller.data[0];
-            idrf1.Text = caller.byte2Hex(temp);
-			if (caller.byte2Hex(temp).Length < 2) { idrf1.Text = ("0" + caller.byte2Hex(temp)); }
+            data[0] = caller.data[0];
+            idrf1.Text = caller.byte2Hex(data);
+			if (caller.byte2Hex(data).Length < 2) { idrf1.Text = ("0" + caller.byte2Hex(data)); }
 
             // "M" is sent only when both reads complete; a timeout returns before it.
             caller.port.Write("M");
@@ -590,9 +590,9 @@ namespace BrilaTec.Products
             caller.port.Write("s");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM2.Enabled = true; return;}
-            byte[] temp = { caller.data[0] };
-            daOffset2.Text = caller.byte2Hex(temp);
-			if (caller.byte2Hex(temp).Length < 2) { daOffset2.Text = ("0" + caller.byte2Hex(temp)); }
+            byte[] data = { caller.data[0] };
+            daOffset2.Text = caller.byte2Hex(data);
+			if (caller.byte2Hex(data).Length < 2) { daOffset2.Text = ("0" + caller.byte2Hex(data)); }
 
             caller.port.Write("H" + Convert.ToChar(20));				//EEPROM OLED 2 read
 			caller.delay(caller.delM);
@@ -600,9 +600,9 @@ namespace BrilaTec.Products
             caller.port.Write("s");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM2.Enabled = true; return;}
-            temp[0] = caller.data[0];
-            idrf2.Text = caller.byte2Hex(temp);
-			if (caller.byte2Hex(temp).Length < 2) { idrf2.Text = ("0" + caller.byte2Hex(temp)); }
+            data[0] = caller.data[0];
+            idrf2.Text = caller.byte2Hex(data);
+			if (caller.byte2Hex(data).Length < 2) { idrf2.Text = ("0" + caller.byte2Hex(data)); }
 
             caller.port.Write("M");
             readBtnEEPROM2.Enabled = true;
