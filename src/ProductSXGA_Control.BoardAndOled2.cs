@@ -55,12 +55,12 @@ namespace BrilaTec.Products
             float tFloat = 255;
             // The raw byte is scaled over a 0 to 120 range, so 0x80 (128) gives 128 / 255 * 120 =
             // 60.24.
-            tFloat = (float)data[0] / tFloat;
+            tFloat = data[0] / tFloat;
             tFloat *= 120;
             tempCLbl.Text = string.Format("{0:00.00 F}", tFloat);
 
             // The first value is then converted with (x - 32) * 5 / 9, so 60.24 becomes 15.69.
-            tFloat = ((float)tFloat - 32) * 5 / 9;
+            tFloat = (tFloat - 32) * 5 / 9;
             tempFLbl.Text = string.Format("{0:00.00 C}", tFloat);
 
             caller.port.Write("M");		// tell to Return back to menu mode
@@ -596,11 +596,11 @@ namespace BrilaTec.Products
                 if (Reg == 0x14 && data.Length > 0)
                 {
                     float tFloat = 255;
-                    tFloat = (float)data[0] / tFloat;
+                    tFloat = data[0] / tFloat;
                     tFloat *= 120;
                     temp_CLbl.Text = string.Format("{0:00.00 F}", tFloat);
 
-                    tFloat = ((float)tFloat - 32) * 5 / 9;
+                    tFloat = (tFloat - 32) * 5 / 9;
                     temp_FLbl.Text = string.Format("{0:00.00 C}", tFloat);
                 }
                 // Register 0x10 mirrors into the brightness control.
@@ -722,11 +722,11 @@ namespace BrilaTec.Products
                 if (RegAdd == 0x14)
                 {
                     float tFloat = 255;
-                    tFloat = (float)data[0] / tFloat;
+                    tFloat = data[0] / tFloat;
                     tFloat *= 120;
                     temp_CLbl.Text = string.Format("{0:00.00 F}", tFloat);
 
-                    tFloat = ((float)tFloat - 32) * 5 / 9;
+                    tFloat = (tFloat - 32) * 5 / 9;
                     temp_FLbl.Text = string.Format("{0:00.00 C}", tFloat);
 
                 }
@@ -1025,11 +1025,11 @@ namespace BrilaTec.Products
 
             // Parse to the floating value
             float tFloat = 255;
-            tFloat = (float)data[0] / tFloat;
+            tFloat = data[0] / tFloat;
             tFloat *= 120;
             temp_CLbl.Text = string.Format("{0:00.00 F}", tFloat);
 
-            tFloat = ((float)tFloat - 32) * 5 / 9;
+            tFloat = (tFloat - 32) * 5 / 9;
             temp_FLbl.Text = string.Format("{0:00.00 C}", tFloat);
 
 

@@ -480,7 +480,7 @@ namespace BrilaTec.Products
 			decimal gammaValue;
 			// The scaled value is split into two bytes here, unlike the single byte sent by the
 			// other gamma handlers; a scaled value of 512 gives 2 and 0.
-			gammaValue = Convert.ToDecimal(SystemGammaNum2.Value) * 100;
+			gammaValue = SystemGammaNum2.Value * 100;
 			gammaValueMSB = (int)(gammaValue / 256);
 			gammaValueLSB = (int)(gammaValue - (gammaValueMSB * 256));
 			caller.port.Write("D");

@@ -594,17 +594,17 @@ namespace BrilaTec.Products
             {
                     // Substring(2) drops the first two characters of the combo text before parsing
                     // it as hex. Text shorter than two characters throws here.
-                    if (Convert.ToInt32(caller.hex2Int(sinchgCmb.Text.Substring(2))) == 0xE6)      //Host Command versus register
+                    if (caller.hex2Int(sinchgCmb.Text.Substring(2)) == 0xE6)      //Host Command versus register
                     {
 
                         // For entry 0xE6 the value picks a host command rather than a register
                         // write: 14 sends ZE, 13 sends ZD, and any other value sends nothing.
-                        if (Convert.ToInt32(caller.hex2Int(sinChgTxt.Text)) == 14)      //Calibration Temperature Host Command versus register
+                        if (caller.hex2Int(sinChgTxt.Text) == 14)      //Calibration Temperature Host Command versus register
                         {
                             caller.port.Write("Z");
                             caller.port.Write("E");
                         }
-                        else if (Convert.ToInt32(caller.hex2Int(sinChgTxt.Text)) == 13) //Read Temperature
+                        else if (caller.hex2Int(sinChgTxt.Text) == 13) //Read Temperature
                         {
                             caller.port.Write("Z");
                             caller.port.Write("D");
@@ -721,7 +721,7 @@ namespace BrilaTec.Products
                   // Register 20 holds temperature. The byte is scaled over the 0 to 255 range onto
                   // 0 to 120 degrees Fahrenheit, then converted to Celsius. A byte of 170 gives
                   // 80.00 F and 26.67 C.
-                  if (Convert.ToInt32(address) == 20)          //If Temp Register
+                  if (address == 20)          //If Temp Register
                   {
                       float tFloat = 255.0f;
                       tFloat = data[0] / tFloat;
@@ -735,7 +735,7 @@ namespace BrilaTec.Products
 
                 //***** Addition for Brightness *******
 
-                  if (Convert.ToInt32(address) == 16)          //If Brightness Register
+                  if (address == 16)          //If Brightness Register
                   {
                       // Register 16 is mirrored into the brightness box as the raw hex byte.
                       brightNum.Text = caller.byte2Hex(data);
