@@ -788,18 +788,16 @@ namespace BrilaTec.Products
                     {
                         sinChg_Txt.Text = "0" + sinChg_Txt.Text;
                     }
-                    int adjust_A = caller.hex2Int(sinchg_Cmb.Text.Substring(2));
-                    int adjust_V = caller.hex2Int(sinChg_Txt.Text);
                     // Take care if any offsets
-                    movePoint(adjust_A);
-                    if (adjust_A < oled_Txt.Length) oled_Txt[adjust_A].Text = sinChg_Txt.Text;
+                    movePoint(RegAdd);
+                    if (RegAdd < oled_Txt.Length) oled_Txt[RegAdd].Text = sinChg_Txt.Text;
 
                     //Write to address
                     caller.port.Write("H");
-                    caller.port.Write(BitConverter.GetBytes(adjust_A), 0, 1);
+                    caller.port.Write(BitConverter.GetBytes(RegAdd), 0, 1);
                     caller.delay(caller.delH);
                     caller.port.Write("J");
-                    caller.port.Write(BitConverter.GetBytes(adjust_V), 0, 1);
+                    caller.port.Write(BitConverter.GetBytes(value), 0, 1);
                     caller.delay(caller.delJ);
                     // No delay follows the write here, before "M" is sent.
                     caller.port.Write("W");

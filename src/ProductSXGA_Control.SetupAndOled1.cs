@@ -491,7 +491,6 @@ namespace BrilaTec.Products
         private void buttonReadCropValues_Click(object sender, EventArgs e)
         {
             int offset = 0;
-            int count = 0;
 
             caller.port.Write("D");                                                   // OLED 0
             caller.delay(caller.delO);
@@ -508,8 +507,6 @@ namespace BrilaTec.Products
 
             for (int i = offset; i <= (offset + 6); i++)
             {
-                // count is incremented but never read.
-                count++;
                 caller.port.Write("H" + Convert.ToChar(i));
                 caller.rcvFlag = true;
                 caller.port.Write("E");                     //CROP LOW 1 - LOW 2 - HIGH 1 - HIGH 2
