@@ -467,8 +467,7 @@ namespace BrilaTec.Products
             caller.port.Write("I");
             caller.delay(caller.delG);
             caller.port.Write("M");
-            // setFPGA runs after the curve switch so the device state is refreshed for the new
-            // selection.
+            // setFPGA then resets the FPGA boxes to their defaults.
             setFPGA();
         }
 
