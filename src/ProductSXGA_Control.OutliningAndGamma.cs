@@ -89,11 +89,11 @@ namespace BrilaTec.Products
 				// On timeout the button is re-enabled and the method returns, so channels already
 				// read keep their new values while later ones keep their old values.
 				if (!caller.waitForRead(2000)) { buttonOutlineRead.Enabled = true; return; }
-				byte[] temp = { caller.data[0] };
+				byte[] dataByte = { caller.data[0] };
 
-				if (i == 0) { OCR.Value = Convert.ToDecimal(temp[0]); }
-				else if (i == 1) { OCG.Value = Convert.ToDecimal(temp[0]); }
-				else { OCB.Value = Convert.ToDecimal(temp[0]); }
+				if (i == 0) { OCR.Value = Convert.ToDecimal(dataByte[0]); }
+				else if (i == 1) { OCG.Value = Convert.ToDecimal(dataByte[0]); }
+				else { OCB.Value = Convert.ToDecimal(dataByte[0]); }
 			}
 
 			buttonOutlineRead.Enabled = true;
@@ -167,11 +167,11 @@ namespace BrilaTec.Products
 			{
 				caller.rcvFlag = true;
 				if (!caller.waitForRead(2000)) { buttonRangeRead.Enabled = true; return; }
-				byte[] temp = { caller.data[0] };
+				byte[] dataByte = { caller.data[0] };
 
-				if (i == 0) { RCR.Value = Convert.ToDecimal(temp[0]); }
-				else if (i == 1) { RCG.Value = Convert.ToDecimal(temp[0]); }
-				else { RCB.Value = Convert.ToDecimal(temp[0]); }
+				if (i == 0) { RCR.Value = Convert.ToDecimal(dataByte[0]); }
+				else if (i == 1) { RCG.Value = Convert.ToDecimal(dataByte[0]); }
+				else { RCB.Value = Convert.ToDecimal(dataByte[0]); }
 			}
 
 			buttonRangeRead.Enabled = true;
@@ -217,8 +217,8 @@ namespace BrilaTec.Products
 			caller.rcvFlag = true;
 			if (!caller.waitForRead(2000)) { buttonDimFactorRead.Enabled = true; return; }
 
-			byte[] temp = { caller.data[0] };
-			DimFactor.Value = Convert.ToDecimal(temp[0]);
+			byte[] dataByte = { caller.data[0] };
+			DimFactor.Value = Convert.ToDecimal(dataByte[0]);
 
 			buttonDimFactorRead.Enabled = true;
 		}
@@ -291,9 +291,9 @@ namespace BrilaTec.Products
 
 			caller.rcvFlag = true;
 			if (!caller.waitForRead(2000)) { buttonDebounceRead.Enabled = true; return; }
-			byte[] temp = { caller.data[0] };
+			byte[] dataByte = { caller.data[0] };
 
-			debounceTime.Value = Convert.ToDecimal(temp[0]);
+			debounceTime.Value = Convert.ToDecimal(dataByte[0]);
 
 			buttonDebounceRead.Enabled = true;
 		}
@@ -319,14 +319,14 @@ namespace BrilaTec.Products
                 caller.rcvFlag = true;
                 caller.port.Write("E");
                 if (!caller.waitForRead(2000)) { buttonXYPosRead.Enabled = true; return; }
-				byte[] temp = { caller.data[0] };
+				byte[] data = { caller.data[0] };
 
-				if (i == CROP_OFFSET_OLED_1) { cropLeftNum.Value	= Convert.ToDecimal(temp[0]); }
-				else if (i == 101) { cropRightNum.Value	= Convert.ToDecimal(temp[0]); }
-				else if (i == 102) { cropTopNum.Value	= Convert.ToDecimal(temp[0]); }
-				else if (i == 103) { cropBotNum.Value	= Convert.ToDecimal(temp[0]); }
-                else if (i == 104) { posXNum.Maximum = cropLeftNum.Value + cropRightNum.Value; posXNum.Value = Convert.ToDecimal(temp[0]); }
-				else if (i == 105) { posYNum.Maximum = cropTopNum.Value  + cropBotNum.Value;   posYNum.Value = Convert.ToDecimal(temp[0]); }
+				if (i == CROP_OFFSET_OLED_1) { cropLeftNum.Value	= Convert.ToDecimal(data[0]); }
+				else if (i == 101) { cropRightNum.Value	= Convert.ToDecimal(data[0]); }
+				else if (i == 102) { cropTopNum.Value	= Convert.ToDecimal(data[0]); }
+				else if (i == 103) { cropBotNum.Value	= Convert.ToDecimal(data[0]); }
+                else if (i == 104) { posXNum.Maximum = cropLeftNum.Value + cropRightNum.Value; posXNum.Value = Convert.ToDecimal(data[0]); }
+				else if (i == 105) { posYNum.Maximum = cropTopNum.Value  + cropBotNum.Value;   posYNum.Value = Convert.ToDecimal(data[0]); }
             }
             buttonXYPosRead.Enabled = true;
         }
@@ -348,7 +348,7 @@ namespace BrilaTec.Products
             caller.port.Write("n");
             caller.delay(caller.delM);
             // Only the low byte of the scaled gamma value is sent, so products above 255 wrap.
-            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * CROP_OFFSET_OLED_1)), 0, 1);
+            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * 100)), 0, 1);
             caller.delay(caller.delM);
             caller.port.Write("M");
             caller.delay(caller.delM);
@@ -361,7 +361,7 @@ namespace BrilaTec.Products
         {
             caller.port.Write("n");
             caller.delay(caller.delM);
-            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * CROP_OFFSET_OLED_1)), 0, 1);
+            caller.port.Write(BitConverter.GetBytes(Convert.ToInt16(SystemGammaNum.Value * 100)), 0, 1);
             caller.delay(caller.delM);
             caller.port.Write("M");
             caller.delay(caller.delM);
@@ -467,8 +467,7 @@ namespace BrilaTec.Products
             caller.port.Write("I");
             caller.delay(caller.delG);
             caller.port.Write("M");
-            // setFPGA runs after the curve switch so the device state is refreshed for the new
-            // selection.
+            // setFPGA then resets the FPGA boxes to their defaults.
             setFPGA();
         }
 
@@ -480,7 +479,7 @@ namespace BrilaTec.Products
 			decimal gammaValue;
 			// The scaled value is split into two bytes here, unlike the single byte sent by the
 			// other gamma handlers; a scaled value of 512 gives 2 and 0.
-			gammaValue = Convert.ToDecimal(SystemGammaNum2.Value) * CROP_OFFSET_OLED_1;
+			gammaValue = SystemGammaNum2.Value * 100;
 			gammaValueMSB = (int)(gammaValue / 256);
 			gammaValueLSB = (int)(gammaValue - (gammaValueMSB * 256));
 			caller.port.Write("D");
@@ -560,10 +559,10 @@ namespace BrilaTec.Products
             caller.port.Write("t");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM1.Enabled = true; return;}
-            byte[] temp = { caller.data[0] };
-            daOffset1.Text = caller.byte2Hex(temp);
+            byte[] data = { caller.data[0] };
+            daOffset1.Text = caller.byte2Hex(data);
 			// A one-digit hex result is padded to two digits, so 10 shows as "0A".
-			if (caller.byte2Hex(temp).Length < 2) { daOffset1.Text = ("0" + caller.byte2Hex(temp)); }
+			if (caller.byte2Hex(data).Length < 2) { daOffset1.Text = ("0" + caller.byte2Hex(data)); }
 
             caller.port.Write("H" + Convert.ToChar(20));				//EEPROM OLED 1 read
 			caller.delay(caller.delM);
@@ -571,9 +570,9 @@ namespace BrilaTec.Products
             caller.port.Write("t");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM1.Enabled = true; return;}
-            temp[0] = caller.data[0];
-            idrf1.Text = caller.byte2Hex(temp);
-			if (caller.byte2Hex(temp).Length < 2) { idrf1.Text = ("0" + caller.byte2Hex(temp)); }
+            data[0] = caller.data[0];
+            idrf1.Text = caller.byte2Hex(data);
+			if (caller.byte2Hex(data).Length < 2) { idrf1.Text = ("0" + caller.byte2Hex(data)); }
 
             // "M" is sent only when both reads complete; a timeout returns before it.
             caller.port.Write("M");
@@ -590,9 +589,9 @@ namespace BrilaTec.Products
             caller.port.Write("s");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM2.Enabled = true; return;}
-            byte[] temp = { caller.data[0] };
-            daOffset2.Text = caller.byte2Hex(temp);
-			if (caller.byte2Hex(temp).Length < 2) { daOffset2.Text = ("0" + caller.byte2Hex(temp)); }
+            byte[] data = { caller.data[0] };
+            daOffset2.Text = caller.byte2Hex(data);
+			if (caller.byte2Hex(data).Length < 2) { daOffset2.Text = ("0" + caller.byte2Hex(data)); }
 
             caller.port.Write("H" + Convert.ToChar(20));				//EEPROM OLED 2 read
 			caller.delay(caller.delM);
@@ -600,9 +599,9 @@ namespace BrilaTec.Products
             caller.port.Write("s");
             caller.delay(caller.delt);
             if (!caller.waitForRead(2000)) { readBtnEEPROM2.Enabled = true; return;}
-            temp[0] = caller.data[0];
-            idrf2.Text = caller.byte2Hex(temp);
-			if (caller.byte2Hex(temp).Length < 2) { idrf2.Text = ("0" + caller.byte2Hex(temp)); }
+            data[0] = caller.data[0];
+            idrf2.Text = caller.byte2Hex(data);
+			if (caller.byte2Hex(data).Length < 2) { idrf2.Text = ("0" + caller.byte2Hex(data)); }
 
             caller.port.Write("M");
             readBtnEEPROM2.Enabled = true;
