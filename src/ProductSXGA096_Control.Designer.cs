@@ -2919,7 +2919,7 @@ namespace BrilaTec.Products
             this.Controls.Add(this.panelMain);
             this.Name = "ProductSXGA096_Control";
             this.Size = new System.Drawing.Size(1632, 742);
-            this.Load += new System.EventHandler(this.ProductI2_SXGA_Control_Load);
+            this.Load += new System.EventHandler(this.ProductSXGA096_Control_Load);
             this.panelMain.ResumeLayout(false);
             this.gammaGrp.ResumeLayout(false);
             this.gammaGrp.PerformLayout();

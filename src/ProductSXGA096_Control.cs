@@ -271,7 +271,7 @@ namespace BrilaTec.Products
         /// The arrays are filled on Load, not in the constructor. setFPGA and setRegisters index
         /// them, so calling either before Load throws NullReferenceException.
         /// </summary>
-        private void ProductI2_SXGA_Control_Load(object sender, EventArgs e)
+        private void ProductSXGA096_Control_Load(object sender, EventArgs e)
         {
             // The array position is the register index used by setRegisters, so oledTxt[n] must
             // stay oled{n}Txt.
