@@ -787,49 +787,49 @@ namespace BrilaTec.Products {
 		/// wrong lower bits.
 		/// </summary>
 		private bool[] checkBit(int num) {
-			bool[] retNum = new bool[8];
+			bool[] retval = new bool[8];
 			if (num >= 128) {
 				num -= 128;
-				retNum[7] = true;
+				retval[7] = true;
 			}
 			if (num >= 64) {
 				num -= 64;
-				retNum[6] = true;
+				retval[6] = true;
 			}
 			if (num >= 32) {
 				num -= 32;
-				retNum[5] = true;
+				retval[5] = true;
 			}
 			if (num >= 16) {
 				num -= 16;
-				retNum[4] = true;
+				retval[4] = true;
 			}
 			if (num >= 8) {
 				num -= 8;
-				retNum[3] = true;
+				retval[3] = true;
 			}
 			if (num >= 4) {
 				num -= 4;
-				retNum[2] = true;
+				retval[2] = true;
 			}
 			if (num >= 2) {
 				num -= 2;
-				retNum[1] = true;
+				retval[1] = true;
 			}
 			if (num >= 1) {
-				retNum[0] = true;
+				retval[0] = true;
 			}
-			return retNum;
+			return retval;
 		}
 
 		/// <summary>
 		/// Decodes FPGA register fields into the UI. Register 1 holds resolution, register 5 bit 0
 		/// is LUT ready, register 6 bit 0 is hsync polarity, and register 7 holds the ramp flag in
-		/// bit 6 plus a porch value. Each fpgaTxt entry must be non-empty hex.
+		/// bit 6 plus the ramp value. Each fpgaTxt entry must be non-empty hex.
 		/// </summary>
 		private void parseFpga() {
-			bool[] temp = checkBit(caller.hex2Int(fpgaTxt[1].Text));
-			if (temp[5]) {
+			bool[] mode = checkBit(caller.hex2Int(fpgaTxt[1].Text));
+			if (mode[5]) {
 				vmInterlacedRad.Checked = true;
 				vmProgressiveRad.Checked = false;
 			} else {
@@ -837,7 +837,7 @@ namespace BrilaTec.Products {
 				vmProgressiveRad.Checked = true;
 			}
 
-			if (temp[4]) {
+			if (mode[4]) {
 				resSxgaRad.Checked = false;
 				resDvgaRad.Checked = true;
 			} else {
@@ -853,8 +853,8 @@ namespace BrilaTec.Products {
 			}
 			resTxt.Text = String.Format("{0:X}", res);
 
-			bool[] temp1 = checkBit(caller.hex2Int(fpgaTxt[5].Text));
-			if (temp1[0]) {
+			bool[] lut = checkBit(caller.hex2Int(fpgaTxt[5].Text));
+			if (lut[0]) {
 				lutRdyRad.Checked = true;
 				lutNRdyRad.Checked = false;
 			} else {
@@ -862,8 +862,8 @@ namespace BrilaTec.Products {
 				lutNRdyRad.Checked = true;
 			}
 
-			bool[] temp2 = checkBit(caller.hex2Int(fpgaTxt[6].Text));
-			if (temp2[0]) {
+			bool[] hsync = checkBit(caller.hex2Int(fpgaTxt[6].Text));
+			if (hsync[0]) {
 				hsyncNRad.Checked = false;
 				hsyncPRad.Checked = true;
 			} else {
@@ -871,22 +871,22 @@ namespace BrilaTec.Products {
 				hsyncPRad.Checked = false;
 			}
 
-			bool[] temp3 = checkBit(caller.hex2Int(fpgaTxt[7].Text));
-			if (temp3[6]) {
+			bool[] ramp = checkBit(caller.hex2Int(fpgaTxt[7].Text));
+			if (ramp[6]) {
 				rampRad.Checked = true;
 			} else {
 				rampRad.Checked = false;
 			}
 
-			// The porch value is register 7 with bits 7 and 6 removed. For example, 0xC5 gives 5.
-			int porch = caller.hex2Int(fpgaTxt[7].Text);
-			if (porch >= 128) {
-				porch -= 128;
+			// The ramp value is register 7 with bits 7 and 6 removed. For example, 0xC5 gives 5.
+			int rampVal = caller.hex2Int(fpgaTxt[7].Text);
+			if (rampVal >= 128) {
+				rampVal -= 128;
 			}
-			if (porch >= 64) {
-				porch -= 64;
+			if (rampVal >= 64) {
+				rampVal -= 64;
 			}
-			RampTxt.Text = String.Format("{0:X}", porch);
+			RampTxt.Text = String.Format("{0:X}", rampVal);
 		}
 
 		/// <summary>
