@@ -15,19 +15,19 @@ namespace BrilaTec.Products {
 		private void buttonCropRead_Click(object sender, EventArgs e) {
 
 			buttonCropRead.Enabled = false;
-			int high = 0;
+			int offset = 0;
 			int cnt = 0;
 			byte[] data = new byte[1];
 			caller.port.Write("F");
 			caller.delay(caller.delO);
-			decimal temps = 0;
+			decimal tmp = 0;
 			int retries = 0;
 			if (dispAdd5CRad.Checked) {
-				high = 49;
+				offset = 49;
 			} else {
-				high = 33;
+				offset = 33;
 			}
-			for (int i = high; i <= high + 7; i++) {
+			for (int i = offset; i <= offset + 7; i++) {
 				cnt = cnt + 1;
 				caller.port.Write("H" + Convert.ToChar(i));
 				caller.delay(caller.delH);
@@ -45,8 +45,8 @@ namespace BrilaTec.Products {
 					// Right crop comes from 1279 - (byte + 1024), which is 255 - byte. For
 					// example, a byte of 200 gives 55. A byte of 255 gives 0, and a byte below 32
 					// gives more than 223. Both count as invalid reads.
-					temps = 1279 - (Convert.ToDecimal(data[0]) + 1024);
-					if (temps == 0 || temps > 223) {
+					tmp = 1279 - (Convert.ToDecimal(data[0]) + 1024);
+					if (tmp == 0 || tmp > 223) {
 						// On an invalid right value, cnt and i are both stepped back. The same
 						// register is then read again and the read counts as the 3rd again. It is
 						// read three times at most; then the right crop is left as it was.
@@ -55,7 +55,7 @@ namespace BrilaTec.Products {
 							i = i - 1;
 						}
 					} else {
-						cropRightNum.Value = temps;
+						cropRightNum.Value = tmp;
 					}
 				}
 				else if (cnt == 5) {
@@ -77,19 +77,19 @@ namespace BrilaTec.Products {
 		/// </summary>
 		private void buttonReadCropValues_Click(object sender, EventArgs e) {
 
-			int high = 0;
+			int offset = 0;
 			int cnt = 0;
 			caller.port.Write("D");
 			caller.delay(caller.delO);
 			caller.port.Write("M");
 			caller.delay(caller.delM);
 			if (dispAdd5CRad.Checked) {
-				high = 108;
+				offset = 108;
 			} else {
-				high = 100;
+				offset = 100;
 			}
 
-			for (int i = high; i <= high + 6; i++) {
+			for (int i = offset; i <= offset + 6; i++) {
 				cnt = cnt + 1;
 				caller.port.Write("H" + Convert.ToChar(i));
 				caller.rcvFlag = true;
@@ -124,23 +124,23 @@ namespace BrilaTec.Products {
 			}
 			caller.delay(caller.delO);
 
-			int value;
-			value = (int)brightNum.Value;
-			if (value > 127) {
-				value = 127;
+			int val;
+			val = (int)brightNum.Value;
+			if (val > 127) {
+				val = 127;
 			}
 
 			caller.port.Write("H" + Convert.ToChar(16));
 			caller.delay(caller.delH);
 
 			caller.port.Write("J");
-			caller.port.Write(BitConverter.GetBytes(value), 0, 1);
+			caller.port.Write(BitConverter.GetBytes(val), 0, 1);
 
 			caller.delay(caller.delJ);
 
 			caller.port.Write("W");
 			caller.delay(caller.delW);
-			oledTxt[16].Text = value.ToString("X");
+			oledTxt[16].Text = val.ToString("X");
 
 			caller.port.Write("M");
 			brightNum.Enabled = true;
@@ -169,14 +169,14 @@ namespace BrilaTec.Products {
 				writeMsg("Error: You must enter a value");
 			} else {
 				int reg = caller.hex2Int(sinchgCmb.Text.Substring(2));
-				int num = caller.hex2Int(sinChgTxt.Text);
+				int val = caller.hex2Int(sinChgTxt.Text);
 				if (reg == 230)  // If user is changing trigger values
 				{
-					if (num == 14)  // Set to 14 for Trigger ON
+					if (val == 14)  // Set to 14 for Trigger ON
 					{
 						caller.port.Write("Z");
 						caller.port.Write("E");
-					} else if (num == 13)  // Set to 13 for Trigger OFF
+					} else if (val == 13)  // Set to 13 for Trigger OFF
 					{
 						caller.port.Write("Z");
 						caller.port.Write("D");
@@ -188,22 +188,22 @@ namespace BrilaTec.Products {
 					// form the read paths produce.
 					if (sinChgTxt.Text.Length < 2)
 						sinChgTxt.Text = "0" + sinChgTxt.Text;
-					int reg2 = caller.hex2Int(sinchgCmb.Text.Substring(2));
-					int num2 = caller.hex2Int(sinChgTxt.Text);
-					movePoint(reg2);
+					int regLit = caller.hex2Int(sinchgCmb.Text.Substring(2));
+					int valLit = caller.hex2Int(sinChgTxt.Text);
+					movePoint(regLit);
 					// A register past the grid is written but not shown in it.
-					if (reg2 < oledTxt.Length) {
-						oledTxt[reg2].Text = sinChgTxt.Text;
+					if (regLit < oledTxt.Length) {
+						oledTxt[regLit].Text = sinChgTxt.Text;
 					}
 
 					caller.port.Write("H");
 					// BitConverter on an int yields little-endian bytes on Windows. Sending one
 					// byte therefore sends the low 8 bits of the register number.
-					caller.port.Write(BitConverter.GetBytes(reg2), 0, 1);
+					caller.port.Write(BitConverter.GetBytes(regLit), 0, 1);
 					caller.delay(caller.delH);
 
 					caller.port.Write("J");
-					caller.port.Write(BitConverter.GetBytes(num2), 0, 1);
+					caller.port.Write(BitConverter.GetBytes(valLit), 0, 1);
 					caller.delay(caller.delJ);
 
 					caller.port.Write("W");
@@ -270,12 +270,12 @@ namespace BrilaTec.Products {
 					// which converts to 48.89 in the second label. The first value is formatted
 					// with an "F" suffix and the converted one with "C". The label names say the
 					// opposite; the text follows the formatting, not the names.
-					float num4 = 0xFF;
-					num4 = ((float)(data[0])) / num4;
-					num4 *= 120;
-					tempCLbl.Text = String.Format("{0:00.00 F}", num4);
-					num4 = (num4 - 32) * 5 / 9;
-					tempFLbl.Text = String.Format("{0:00.00 C}", num4);
+					float tFloat = 0xFF;
+					tFloat = ((float)(data[0])) / tFloat;
+					tFloat *= 120;
+					tempCLbl.Text = String.Format("{0:00.00 F}", tFloat);
+					tFloat = (tFloat - 32) * 5 / 9;
+					tempFLbl.Text = String.Format("{0:00.00 C}", tFloat);
 				}
 				if (reg == 16) {
 					brightNum.Text = caller.byte2Hex(data);
@@ -320,9 +320,9 @@ namespace BrilaTec.Products {
 				caller.port.Write("H" + Convert.ToChar(i));
 				caller.delay(caller.delH);
 
-				int numState = caller.hex2Int(oledTxt[i].Text);
+				int valLit = caller.hex2Int(oledTxt[i].Text);
 				caller.port.Write("J");
-				caller.port.Write(BitConverter.GetBytes(numState), 0, 1);
+				caller.port.Write(BitConverter.GetBytes(valLit), 0, 1);
 				caller.delay(caller.delJ);
 
 				caller.port.Write("W");
@@ -384,12 +384,12 @@ namespace BrilaTec.Products {
 					oledTxt[0].Text = "00";
 				}
 				if (i == 20 && data.Length > 0) {
-					float num4 = 0xFF;
-					num4 = ((float)(data[0])) / num4;
-					num4 *= 120;
-					tempCLbl.Text = String.Format("{0:00.00 F}", num4);
-					num4 = (num4 - 32) * 5 / 9;
-					tempFLbl.Text = String.Format("{0:00.00 C}", num4);
+					float tFloat = 0xFF;
+					tFloat = ((float)(data[0])) / tFloat;
+					tFloat *= 120;
+					tempCLbl.Text = String.Format("{0:00.00 F}", tFloat);
+					tFloat = (tFloat - 32) * 5 / 9;
+					tempFLbl.Text = String.Format("{0:00.00 C}", tFloat);
 				}
 				if (i == 16) {
 					brightNum.Text = caller.byte2Hex(data);
@@ -452,9 +452,9 @@ namespace BrilaTec.Products {
 				}
 
 				byte[] data = caller.data;
-				byte[] data2 = caller.gammaData;
+				byte[] gammaRdData = caller.gammaData;
 
-				gammaTxt[i].Text = Convert.ToString(data[0] * 256 + data2[0]);
+				gammaTxt[i].Text = Convert.ToString(data[0] * 256 + gammaRdData[0]);
 			}
 
 			caller.port.Write("M");
@@ -497,12 +497,12 @@ namespace BrilaTec.Products {
 
 				// Splits the value into bytes. For example, 300 gives high 1 and low 44. Values
 				// above 65535 overflow the high byte, which is then cut to 8 bits on send.
-				int high = Convert.ToInt32(gammaTxt[i].Text) / 256;
-				int low = Convert.ToInt32(gammaTxt[i].Text) - high * 256;
+				int highByte = Convert.ToInt32(gammaTxt[i].Text) / 256;
+				int lowByte = Convert.ToInt32(gammaTxt[i].Text) - highByte * 256;
 
 				caller.port.Write("K");
-				caller.port.Write(BitConverter.GetBytes(high), 0, 1);
-				caller.port.Write(BitConverter.GetBytes(low), 0, 1);
+				caller.port.Write(BitConverter.GetBytes(highByte), 0, 1);
+				caller.port.Write(BitConverter.GetBytes(lowByte), 0, 1);
 				caller.delay(caller.delK);
 
 				gammaTxt[i].BackColor = Color.LightGreen;
@@ -526,9 +526,9 @@ namespace BrilaTec.Products {
 				caller.port.Write("D");
 			}
 
-			int index = 20;
+			int reg = 20;
 
-			caller.port.Write("H" + Convert.ToChar(index));
+			caller.port.Write("H" + Convert.ToChar(reg));
 			caller.delay(caller.delH);
 			caller.rcvFlag = true;
 			caller.port.Write("r");
@@ -539,12 +539,12 @@ namespace BrilaTec.Products {
 
 			byte[] data = new byte[1];
 			data[0] = caller.data[0];
-			float num = 0xFF;
-			num = ((float)data[0]) / num;
-			num *= 120;
-			tempCLbl.Text = String.Format("{0:00.00 F}", num);
-			num = (num - 32) * 5 / 9;
-			tempFLbl.Text = String.Format("{0:00.00 C}", num);
+			float tFloat = 0xFF;
+			tFloat = ((float)data[0]) / tFloat;
+			tFloat *= 120;
+			tempCLbl.Text = String.Format("{0:00.00 F}", tFloat);
+			tFloat = (tFloat - 32) * 5 / 9;
+			tempFLbl.Text = String.Format("{0:00.00 C}", tFloat);
 
 			caller.port.Write("M");
 			tempBtn.Enabled = true;
@@ -615,9 +615,9 @@ namespace BrilaTec.Products {
 				caller.port.Write("H" + Convert.ToChar(i));
 				caller.delay(caller.delH);
 
-				int temp = caller.hex2Int(fpgaTxt[i].Text);
+				int valLit = caller.hex2Int(fpgaTxt[i].Text);
 				caller.port.Write("J");
-				caller.port.Write(BitConverter.GetBytes(temp), 0, 1);
+				caller.port.Write(BitConverter.GetBytes(valLit), 0, 1);
 				caller.delay(caller.delJ);
 
 				caller.port.Write("W");
@@ -688,12 +688,12 @@ namespace BrilaTec.Products {
 				versionBtn.Enabled = true;
 				return;
 			}
-			String tempStr = caller.byte2Hex(caller.data);
+			String tmp = caller.byte2Hex(caller.data);
 
 			// Firmware version is the first two hex digits of the reply, joined as major.minor.
 			// For example, 0x12 is shown as "1.2". The reply must give at least two hex
 			// characters, or Substring throws.
-			versionTxt.Text = tempStr.Substring(0, 1) + "." + tempStr.Substring(1, 1);
+			versionTxt.Text = tmp.Substring(0, 1) + "." + tmp.Substring(1, 1);
 
 			caller.port.Write("M");
 
