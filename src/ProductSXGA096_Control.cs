@@ -367,10 +367,10 @@ namespace BrilaTec.Products
         /// </summary>
         public void writeMsg(string s)
         {
-            MyDelegate d = new MyDelegate(writeMsg);
+            MyDelegate dlg = new MyDelegate(writeMsg);
 
             if (msgTxt.InvokeRequired)  // it can be different threas that call backs
-                msgTxt.Invoke(d, new object[] { s });
+                msgTxt.Invoke(dlg, new object[] { s });
             else
             {
                 msgTxt.Text += (s + "\r\n");
@@ -649,19 +649,19 @@ namespace BrilaTec.Products
         private void buttonXYPostRead_Click(object sender, EventArgs e)
         {
             buttonXYPostRead.Enabled = false;
-            int start =0,j=0;
-            byte[] val = new byte[1];
+            int offset =0,cnt=0;
+            byte[] data = new byte[1];
            
             caller.port.Write("F"); 
             if (dispAdd5CRad.Checked)
-            { start = 0x39; }
+            { offset = 0x39; }
             else 
-            { start = 0x29; }
-            // The loop runs start..start+3 inclusive, so j counts 1 to 4. For example, with
+            { offset = 0x29; }
+            // The loop runs offset..offset+3 inclusive, so cnt counts 1 to 4. For example, with
             // dispAdd5CRad checked the registers are 0x39, 0x3A, 0x3B and 0x3C.
-            for (int i = start; i <= start+3 ; i++)
+            for (int i = offset; i <= offset+3 ; i++)
             {
-                j += 1;
+                cnt += 1;
                 caller.port.Write("H" + Convert.ToChar(i));  
                 
                
@@ -678,11 +678,11 @@ namespace BrilaTec.Products
                     return;
 
                 };
-                val[0] = caller.data[0];
+                data[0] = caller.data[0];
                 // A byte above the limit set in radioXYEnable_CheckedChanged_1 raises that limit, as
                 // NumericUpDown.Value outside Minimum..Maximum throws.
-                if (j == 1) {posXNum.Maximum = Math.Max(posXNum.Maximum, val[0]); posXNum.Value = Convert.ToDecimal(val[0]);}
-                else { if (j == 3) { posYNum.Maximum = Math.Max(posYNum.Maximum, val[0]); posYNum.Value = Convert.ToDecimal(val[0]); }}
+                if (cnt == 1) {posXNum.Maximum = Math.Max(posXNum.Maximum, data[0]); posXNum.Value = Convert.ToDecimal(data[0]);}
+                else { if (cnt == 3) { posYNum.Maximum = Math.Max(posYNum.Maximum, data[0]); posYNum.Value = Convert.ToDecimal(data[0]); }}
 
                
 
