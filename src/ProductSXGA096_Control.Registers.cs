@@ -271,7 +271,7 @@ namespace BrilaTec.Products {
 					// with an "F" suffix and the converted one with "C". The label names say the
 					// opposite; the text follows the formatting, not the names.
 					float tFloat = 0xFF;
-					tFloat = ((float)(data[0])) / tFloat;
+					tFloat = data[0] / tFloat;
 					tFloat *= 120;
 					tempCLbl.Text = String.Format("{0:00.00 F}", tFloat);
 					tFloat = (tFloat - 32) * 5 / 9;
@@ -385,7 +385,7 @@ namespace BrilaTec.Products {
 				}
 				if (i == 20 && data.Length > 0) {
 					float tFloat = 0xFF;
-					tFloat = ((float)(data[0])) / tFloat;
+					tFloat = data[0] / tFloat;
 					tFloat *= 120;
 					tempCLbl.Text = String.Format("{0:00.00 F}", tFloat);
 					tFloat = (tFloat - 32) * 5 / 9;
@@ -540,7 +540,7 @@ namespace BrilaTec.Products {
 			byte[] data = new byte[1];
 			data[0] = caller.data[0];
 			float tFloat = 0xFF;
-			tFloat = ((float)data[0]) / tFloat;
+			tFloat = data[0] / tFloat;
 			tFloat *= 120;
 			tempCLbl.Text = String.Format("{0:00.00 F}", tFloat);
 			tFloat = (tFloat - 32) * 5 / 9;
