@@ -78,7 +78,6 @@ namespace BrilaTec.Products {
 		private void buttonReadCropValues_Click(object sender, EventArgs e) {
 
 			int offset = 0;
-			int cnt = 0;
 			caller.port.Write("D");
 			caller.delay(caller.delO);
 			caller.port.Write("M");
@@ -90,7 +89,6 @@ namespace BrilaTec.Products {
 			}
 
 			for (int i = offset; i <= offset + 6; i++) {
-				cnt = cnt + 1;
 				caller.port.Write("H" + Convert.ToChar(i));
 				caller.rcvFlag = true;
 				caller.port.Write("E");
@@ -705,8 +703,6 @@ namespace BrilaTec.Products {
 		/// of the new value.
 		/// </summary>
 		private void cropTopNum_ValueChanged(object sender, EventArgs e) {
-			int test_num = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
-
 			if (dispAdd5CRad.Checked) {
 				caller.port.Write("O");
 			} else {
@@ -719,8 +715,6 @@ namespace BrilaTec.Products {
 		}
 
 		private void cropBotNum_ValueChanged(object sender, EventArgs e) {
-			int test_num = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
-
 			if (dispAdd5CRad.Checked) {
 				caller.port.Write("O");
 			} else {
@@ -733,7 +727,6 @@ namespace BrilaTec.Products {
 		}
 
 		private void cropLeftNum_ValueChanged(object sender, EventArgs e) {
-			int test_num = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
 			if (dispAdd5CRad.Checked) {
 				caller.port.Write("O");
 			} else {
@@ -746,8 +739,6 @@ namespace BrilaTec.Products {
 		}
 
 		private void cropRightNum_ValueChanged(object sender, EventArgs e) {
-			int test_num = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
-
 			if (dispAdd5CRad.Checked) {
 				caller.port.Write("O");
 			} else {

@@ -469,8 +469,7 @@ namespace BrilaTec.Products
                 caller.port.Write("r");
                 // A failed wait stops the scan at that register with the button re-enabled, and no
                 // closing "M" is sent.
-                bool ps = caller.waitForRead(2000);
-                if (!ps)
+                if (!caller.waitForRead(2000))
                 {
                     button2.Enabled = true;
                     return;
@@ -669,10 +668,9 @@ namespace BrilaTec.Products
                 // arriving from the port is taken as the answer to this read.
                 caller.rcvFlag = true;
                 caller.port.Write("r");
-                bool ps = caller.waitForRead(2000);
                 // On a 2-second timeout the method returns at once with the button re-enabled, and
                 // the closing "M" is not sent on this path.
-                if (!ps)
+                if (!caller.waitForRead(2000))
                 {
                     buttonXYPostRead.Enabled = true;
                     return;
