@@ -4819,7 +4819,7 @@ namespace BrilaTec.Products
             this.Controls.Add(panelMain);
             this.Name = "ProductWUXGA_DMDS_Control";
             this.Size = new Size(1925, 682);
-            this.Load += new EventHandler(ProductWUXGA_Control_Load);
+            this.Load += new EventHandler(ProductWUXGA_DMDS_Control_Load);
             panelMain.ResumeLayout(false);
             groupBox4.ResumeLayout(false);
             groupBox4.PerformLayout();

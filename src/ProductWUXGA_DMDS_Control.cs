@@ -18,7 +18,7 @@ namespace BrilaTec.Products
         }
 
         /// <summary>
-        /// Register fields for the first panel, filled in ProductWUXGA_Control_Load. Index i holds
+        /// Register fields for the first panel, filled in ProductWUXGA_DMDS_Control_Load. Index i holds
         /// the box named oled{i}Txt, so entries 0 to 53 follow the numeric suffix rather than field
         /// declaration order. Null until the Load handler has run.
         /// </summary>
@@ -467,7 +467,7 @@ namespace BrilaTec.Products
         /// set. If a field listed here were removed from the designer, its slot would hold null
         /// rather than shrink the list.
         /// </summary>
-        private void ProductWUXGA_Control_Load(object sender, EventArgs e)
+        private void ProductWUXGA_DMDS_Control_Load(object sender, EventArgs e)
         {
             // 54 entries, oled0Txt through oled53Txt, so register numbers 0 to 53 map directly to
             // array indices. For example, oledTxt[24] is oled24Txt.
