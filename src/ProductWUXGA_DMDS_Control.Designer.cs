@@ -26,7 +26,7 @@ namespace BrilaTec.Products
             groupBox16 = new GroupBox();
             button9 = new Button();
             label125 = new Label();
-            brightNum2 = new GroupBox();
+            brightGrp1 = new GroupBox();
             brightNum1 = new NumericUpDown();
             groupBox10 = new GroupBox();
             gammasSystemGrp2 = new GroupBox();
@@ -422,7 +422,7 @@ namespace BrilaTec.Products
             groupBox4.SuspendLayout();
             groupBox9.SuspendLayout();
             groupBox16.SuspendLayout();
-            brightNum2.SuspendLayout();
+            brightGrp1.SuspendLayout();
             ((ISupportInitialize)brightNum1).BeginInit();
             groupBox10.SuspendLayout();
             gammasSystemGrp2.SuspendLayout();
@@ -620,7 +620,7 @@ namespace BrilaTec.Products
             // groupBox9
             // 
             groupBox9.Controls.Add(groupBox16);
-            groupBox9.Controls.Add(brightNum2);
+            groupBox9.Controls.Add(brightGrp1);
             groupBox9.Controls.Add(groupBox10);
             groupBox9.Controls.Add(label63);
             groupBox9.Controls.Add(oled10Txt1);
@@ -776,16 +776,16 @@ namespace BrilaTec.Products
             label125.TextAlign = ContentAlignment.MiddleRight;
             label125.UseCompatibleTextRendering = true;
             // 
-            // brightNum2
+            // brightGrp1
             // 
-            brightNum2.Controls.Add(brightNum1);
-            brightNum2.Location = new Point(456, 493);
-            brightNum2.Name = "brightNum2";
-            brightNum2.Size = new Size(126, 52);
-            brightNum2.TabIndex = 94;
-            brightNum2.TabStop = false;
-            brightNum2.Text = "Brightness";
-            brightNum2.UseCompatibleTextRendering = true;
+            brightGrp1.Controls.Add(brightNum1);
+            brightGrp1.Location = new Point(456, 493);
+            brightGrp1.Name = "brightGrp1";
+            brightGrp1.Size = new Size(126, 52);
+            brightGrp1.TabIndex = 94;
+            brightGrp1.TabStop = false;
+            brightGrp1.Text = "Brightness";
+            brightGrp1.UseCompatibleTextRendering = true;
             // 
             // brightNum1
             // 
@@ -4826,7 +4826,7 @@ namespace BrilaTec.Products
             groupBox9.ResumeLayout(false);
             groupBox9.PerformLayout();
             groupBox16.ResumeLayout(false);
-            brightNum2.ResumeLayout(false);
+            brightGrp1.ResumeLayout(false);
             ((ISupportInitialize)brightNum1).EndInit();
             groupBox10.ResumeLayout(false);
             groupBox10.PerformLayout();

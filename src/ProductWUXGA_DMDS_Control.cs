@@ -407,10 +407,9 @@ namespace BrilaTec.Products
         private Button button9;
         private Label label125;
         /// <summary>
-        /// Despite the name, this field is a GroupBox; the second brightness value lives in
-        /// brightNum1.
+        /// Holds brightNum1, the second panel's brightness.
         /// </summary>
-        private GroupBox brightNum2;
+        private GroupBox brightGrp1;
         private NumericUpDown brightNum1;
         private GroupBox groupBox1;
         private GroupBox groupBox8;
