@@ -209,10 +209,8 @@ namespace BrilaTec.Products {
 		}
 
 		void parseFpga() {
-			bool[] data;
-
-			data = checkBit(caller.hex2Int(fpgaTxt[1].Text));
-			if(data[5]) {
+			bool[] mode = checkBit(caller.hex2Int(fpgaTxt[1].Text));
+			if(mode[5]) {
 				vmInterlacedRad.Checked = true;
 				vmProgressiveRad.Checked = false;
 			}
@@ -221,7 +219,7 @@ namespace BrilaTec.Products {
 				vmProgressiveRad.Checked = true;
 			}
 
-			if(data[4]) {
+			if(mode[4]) {
 				resSxgaRad.Checked = false;
 				resDvgaRad.Checked = true;
 			}
@@ -235,8 +233,8 @@ namespace BrilaTec.Products {
 
 			resTxt.Text = string.Format("{0:X}", res);
 
-			data = checkBit(caller.hex2Int(fpgaTxt[5].Text));
-			if(data[0]) {
+			bool[] lut = checkBit(caller.hex2Int(fpgaTxt[5].Text));
+			if(lut[0]) {
 				lutRdyRad.Checked = true;
 				lutNRdyRad.Checked = false;
 			}
@@ -245,8 +243,8 @@ namespace BrilaTec.Products {
 				lutNRdyRad.Checked = true;
 			}
 
-			data = checkBit(caller.hex2Int(fpgaTxt[6].Text));
-			if(data[0]) {
+			bool[] hsync = checkBit(caller.hex2Int(fpgaTxt[6].Text));
+			if(hsync[0]) {
 				hsyncNRad.Checked = false;
 				hsyncPRad.Checked = true;
 			}
@@ -255,17 +253,17 @@ namespace BrilaTec.Products {
 				hsyncPRad.Checked = false;
 			}
 
-			data = checkBit(caller.hex2Int(fpgaTxt[7].Text));
-			if(data[6]) {
+			bool[] ramp = checkBit(caller.hex2Int(fpgaTxt[7].Text));
+			if(ramp[6]) {
 				rampRad.Checked = true;
 			}
 			else {
 				rampRad.Checked = false;
 			}
 
-			int ramp = caller.hex2Int(fpgaTxt[7].Text);
-			if(ramp >= 128) {ramp -= 128;} if(ramp >= 64) {ramp -= 64;}
-			RampTxt.Text = string.Format("{0:X}", ramp);
+			int rampVal = caller.hex2Int(fpgaTxt[7].Text);
+			if(rampVal >= 128) {rampVal -= 128;} if(rampVal >= 64) {rampVal -= 64;}
+			RampTxt.Text = string.Format("{0:X}", rampVal);
 		}
 
 		void readProductFeatures(Object sender, EventArgs e) { // w.r.t index 105
