@@ -65,9 +65,9 @@ namespace BrilaTec.Products {
 			for(int i = 0; i <= 7; i++) {
 				caller.port.Write("H" + Convert.ToChar(i));
 					caller.delay(caller.delH);
-				int data = caller.hex2Int(fpgaTxt[i].Text);
+				int valLit = caller.hex2Int(fpgaTxt[i].Text);
 				caller.port.Write("J");
-				caller.port.Write(BitConverter.GetBytes(data), 0, 1);
+				caller.port.Write(BitConverter.GetBytes(valLit), 0, 1);
 					caller.delay(caller.delJ);
 				caller.port.Write("W");
 					caller.delay(caller.delW);
@@ -93,9 +93,9 @@ namespace BrilaTec.Products {
 				caller.rcvFlag = true;
 				caller.port.Write("S");
 				if(!caller.waitForRead(2000)) {statusBtn.Enabled = true; return;}
-				byte[] tmpData = caller.data;
+				byte[] data = caller.data;
 
-				if(tmpData.Length > 0) {
+				if(data.Length > 0) {
 					switch(i) {
 						case 2:
 							oledLbl.BackColor = Color.Lime;
@@ -128,8 +128,8 @@ namespace BrilaTec.Products {
 			caller.rcvFlag = true;
 			caller.port.Write("E");
 			if(!caller.waitForRead(2000)) {versionBtn.Enabled = true; return;}
-			string tmpData = caller.byte2Hex(caller.data);
-			versionTxt.Text = tmpData.Substring(0,1) + "."+ tmpData.Substring(1,1);
+			string tmp = caller.byte2Hex(caller.data);
+			versionTxt.Text = tmp.Substring(0,1) + "."+ tmp.Substring(1,1);
 			caller.port.Write("M");
 			versionBtn.Enabled = true;
 		}
@@ -502,10 +502,10 @@ namespace BrilaTec.Products {
 			for(int i = 0; i <= 53; i++) {
 				caller.port.Write("H" + Convert.ToChar(i));
 				caller.delay(caller.delH);
-				int data = caller.hex2Int(oled_1Txt[i].Text); // used for hexadecimal or single-byte values
+				int valLit = caller.hex2Int(oled_1Txt[i].Text); // used for hexadecimal or single-byte values
 				
 				caller.port.Write("J");
-				caller.port.Write(BitConverter.GetBytes(data), 0, 1); // single-byte values
+				caller.port.Write(BitConverter.GetBytes(valLit), 0, 1); // single-byte values
 				caller.delay(caller.delJ);
 				caller.port.Write("W");
 				caller.delay(caller.delW);
@@ -536,12 +536,12 @@ namespace BrilaTec.Products {
 				writeMsg("Error: You must enter a register to read");
 			}
 			else {
-				int regNum = caller.hex2Int(sinchg1Cmb.Text.Substring(2)); //Convert the selected value (hex) in sinchg1Cmb to integer
-				if(regNum < oled_1Txt.Length) {oled_1Txt[regNum].Text = sinChgTxt1.Text;} //Store the value in oled_txt (a register past the grid, such as E6, only in sinChgTxt1)
+				int reg = caller.hex2Int(sinchg1Cmb.Text.Substring(2)); //Convert the selected value (hex) in sinchg1Cmb to integer
+				if(reg < oled_1Txt.Length) {oled_1Txt[reg].Text = sinChgTxt1.Text;} //Store the value in oled_txt (a register past the grid, such as E6, only in sinChgTxt1)
 
 				//Setup and make the call (the address as one raw byte, as in the write, so that addresses above 7F are not sent as "?")
 				caller.port.Write("H");
-				caller.port.Write(BitConverter.GetBytes(regNum), 0, 1);
+				caller.port.Write(BitConverter.GetBytes(reg), 0, 1);
 				caller.delay(caller.delH);
 				caller.rcvFlag = true;
 				caller.port.Write("r");
@@ -550,22 +550,22 @@ namespace BrilaTec.Products {
 				//Recieve the data from the system (uses dummy tmp for byte ordering)
 				byte[] tmp = new byte[] { caller.data[0] };
 				sinChgTxt1.Text = caller.byte2Hex(tmp);
-				if(regNum < oled_1Txt.Length) {oled_1Txt[regNum].Text = caller.byte2Hex(tmp);}
+				if(reg < oled_1Txt.Length) {oled_1Txt[reg].Text = caller.byte2Hex(tmp);}
 
 				//if only successful in reading one hex digit, add a 0
 				if(caller.byte2Hex(tmp).Length < 2) {
 					sinChgTxt1.Text = "0" + caller.byte2Hex(tmp);
-					oled_1Txt[regNum].Text = "0" + caller.byte2Hex(tmp);
+					oled_1Txt[reg].Text = "0" + caller.byte2Hex(tmp);
 				}
 
-				if(regNum == 0 && oled_1Txt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase)) {sinChgTxt1.Text = "00"; oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
-				if(regNum == 24) { //IF reading the heat sink
-					float fTemp = 255;
-					fTemp = tmp[0] / fTemp;
-					fTemp *= 120.0f;
-					tempFLbl.Text = string.Format("{0:00.00 C}", fTemp);
+				if(reg == 0 && oled_1Txt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase)) {sinChgTxt1.Text = "00"; oled_1Txt[0].Text = "00";} // Temporary fix for OLED DMDS
+				if(reg == 24) { //IF reading the heat sink
+					float tempC = 255;
+					tempC = tmp[0] / tempC;
+					tempC *= 120.0f;
+					tempFLbl.Text = string.Format("{0:00.00 C}", tempC);
 				}
-				if(regNum == 20) { //If reading the brightness
+				if(reg == 20) { //If reading the brightness
 					brightNum1.Text = caller.byte2Hex(tmp); //Update brightNum1 value to the just read brightness value.
 				}
 			}
@@ -589,31 +589,31 @@ namespace BrilaTec.Products {
 				writeMsg("Error: You must enter a value");
 			}
 			else {
-				int regNum = caller.hex2Int(sinchg1Cmb.Text.Substring(2));
-				int data = caller.hex2Int(sinChgTxt1.Text);
-				if(regNum == 230 && data == 14) {
+				int reg = caller.hex2Int(sinchg1Cmb.Text.Substring(2));
+				int val = caller.hex2Int(sinChgTxt1.Text);
+				if(reg == 230 && val == 14) {
 					caller.port.Write("Z");
 					caller.port.Write("E");
 				}
-				if(regNum == 230 && data == 13) {
+				if(reg == 230 && val == 13) {
 					caller.port.Write("Z");
 					caller.port.Write("D");
 				}
 				
-				if(regNum != 230) { //Not going to 230
+				if(reg != 230) { //Not going to 230
 					if(sinChgTxt1.Text.Length < 2) {
 						sinChgTxt1.Text = "0" + sinChgTxt1.Text;
 					}
-					int index = caller.hex2Int(sinchg1Cmb.Text.Substring(2));
-					int valTwo = caller.hex2Int(sinChgTxt1.Text);
-					movePoint(index); //Change point selection (Needed as of E1. WORKAROUND to fix DMDS "fault" of changing point selection.)
-					if(index < oled_1Txt.Length) {oled_1Txt[index].Text = sinChgTxt1.Text;}
+					int regLit = caller.hex2Int(sinchg1Cmb.Text.Substring(2));
+					int valLit = caller.hex2Int(sinChgTxt1.Text);
+					movePoint(regLit); //Change point selection (Needed as of E1. WORKAROUND to fix DMDS "fault" of changing point selection.)
+					if(regLit < oled_1Txt.Length) {oled_1Txt[regLit].Text = sinChgTxt1.Text;}
 
 					caller.port.Write("H");
-					caller.port.Write(BitConverter.GetBytes(index), 0, 1);
+					caller.port.Write(BitConverter.GetBytes(regLit), 0, 1);
 					caller.delay(caller.delH);
 					caller.port.Write("J");
-					caller.port.Write(BitConverter.GetBytes(valTwo), 0, 1);
+					caller.port.Write(BitConverter.GetBytes(valLit), 0, 1);
 					caller.delay(caller.delJ);
 					caller.port.Write("W");
 				}
@@ -677,9 +677,9 @@ namespace BrilaTec.Products {
 				caller.gammaRd = true;
 				caller.port.Write("d");
 				if(!caller.waitForRead(2000)) {gammaReadBtn2.Enabled = true; return;}
-				byte[] tmp1 = caller.data;
-				byte[] tmp2 = caller.gammaData;
-				gammaTxt2[i].Text = Convert.ToString((tmp1[0] * 256) + tmp2[0]);
+				byte[] data = caller.data;
+				byte[] gammaRdData = caller.gammaData;
+				gammaTxt2[i].Text = Convert.ToString((data[0] * 256) + gammaRdData[0]);
 			}
 
 			caller.port.Write("M");
@@ -742,19 +742,19 @@ namespace BrilaTec.Products {
 
 			caller.delay(caller.delO);
 
-			int regVal = (int)brightNum1.Value;
-			if(regVal > 127) {regVal = 127;}
+			int val = (int)brightNum1.Value;
+			if(val > 127) {val = 127;}
 
 			caller.port.Write("H" + Convert.ToChar(20));
 			caller.delay(caller.delH);
 			caller.port.Write("J");
-			caller.port.Write(BitConverter.GetBytes(regVal), 0, 1);
+			caller.port.Write(BitConverter.GetBytes(val), 0, 1);
 				caller.delay(caller.delJ);
 			caller.port.Write("W");
 
 			caller.delay(caller.delW);
 
-			oled_1Txt[20].Text = regVal.ToString("X");
+			oled_1Txt[20].Text = val.ToString("X");
 
 			caller.port.Write("M");
 			brightNum1.Enabled = true;
