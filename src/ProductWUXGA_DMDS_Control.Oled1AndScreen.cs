@@ -610,23 +610,23 @@ namespace BrilaTec.Products
             if (dispAdd5CRad.Checked == true) { caller.port.Write("O"); } else { caller.port.Write("D"); }
             caller.delay(caller.delO);
 
-            // Brightness is capped at 0x7F before sending; only one byte of x reaches the port.
-            int x = (int)brightNum.Value;
+            // Brightness is capped at 0x7F before sending; only one byte of val reaches the port.
+            int val = (int)brightNum.Value;
 
-            if (x > 0x7F)
+            if (val > 0x7F)
             {
-                x = 0x7F;
+                val = 0x7F;
             }
 
             caller.port.Write("H" + Convert.ToChar(0x14));
             caller.delay(caller.delH);
             caller.port.Write("J");
-            caller.port.Write(BitConverter.GetBytes(x), 0, 1);
+            caller.port.Write(BitConverter.GetBytes(val), 0, 1);
             caller.delay(caller.delJ);
             caller.port.Write("W");
             caller.delay(caller.delW);
 
-            oledTxt[20].Text = x.ToString("X");
+            oledTxt[20].Text = val.ToString("X");
 
             caller.port.Write("M");
             brightNum.Enabled = true;
@@ -649,22 +649,22 @@ namespace BrilaTec.Products
             }
             else
             {
-                int val, val1;
+                int reg, val;
                 // The combo text is expected to begin with a two-character prefix followed by hex
                 // digits; Substring(2) throws if the text is shorter than two characters.
-                val = caller.hex2Int(sinchgCmb.Text.Substring(2));
-                val1 = caller.hex2Int(sinChgTxt.Text);
+                reg = caller.hex2Int(sinchgCmb.Text.Substring(2));
+                val = caller.hex2Int(sinChgTxt.Text);
 
                 // Register 0xE6 is not written as a register here: values 0E and 0D become the
                 // "ZE" and "ZD" commands, and any other value sends nothing.
-                if (val == 0xE6)
+                if (reg == 0xE6)
                 {
-                    if (val1 == 0x0E)
+                    if (val == 0x0E)
                     {
                         caller.port.Write("Z");
                         caller.port.Write("E");
                     }
-                    else if(val1 == 0x0D)
+                    else if(val == 0x0D)
                     {
                         caller.port.Write("Z");
                         caller.port.Write("D");
@@ -678,22 +678,22 @@ namespace BrilaTec.Products
                         sinChgTxt.Text = "0" + sinChgTxt.Text;
                     }
 
-                    int pos, val2;
-                    pos = caller.hex2Int(sinchgCmb.Text.Substring(2));
-                    val2 = caller.hex2Int(sinChgTxt.Text);
+                    int regLit, valLit;
+                    regLit = caller.hex2Int(sinchgCmb.Text.Substring(2));
+                    valLit = caller.hex2Int(sinChgTxt.Text);
 
-                    // movePoint steps the follower address one value at a time from 0 up to pos
-                    // before the direct H write below selects pos itself.
-                    movePoint(pos);
-                    if (pos < oledTxt.Length) { oledTxt[pos].Text = sinChgTxt.Text; }
+                    // movePoint steps the follower address one value at a time from 0 up to regLit
+                    // before the direct H write below selects regLit itself.
+                    movePoint(regLit);
+                    if (regLit < oledTxt.Length) { oledTxt[regLit].Text = sinChgTxt.Text; }
 
                     caller.port.Write("H");
                     // The address is written as one raw byte here, where other paths send it as a
                     // character appended to "H".
-                    caller.port.Write(BitConverter.GetBytes(pos), 0, 1);
+                    caller.port.Write(BitConverter.GetBytes(regLit), 0, 1);
                     caller.delay(caller.delH);
                     caller.port.Write("J");
-                    caller.port.Write(BitConverter.GetBytes(val2), 0, 1);
+                    caller.port.Write(BitConverter.GetBytes(valLit), 0, 1);
                     caller.delay(caller.delJ);
                     caller.port.Write("W");
                 }
@@ -720,16 +720,16 @@ namespace BrilaTec.Products
             }
             else
             {
-                int pos = caller.hex2Int(sinchgCmb.Text.Substring(2));
+                int reg = caller.hex2Int(sinchgCmb.Text.Substring(2));
                 // The box is given the old text first and overwritten after a successful read; on
                 // a timeout it keeps that value. A register past the grid (such as E6) is read
                 // into the single-change box only.
-                if (pos < oledTxt.Length) { oledTxt[pos].Text = sinChgTxt.Text; }
+                if (reg < oledTxt.Length) { oledTxt[reg].Text = sinChgTxt.Text; }
 
                 // The address goes out as one raw byte, as in the write, so that addresses
                 // above 7F are not sent as "?".
                 caller.port.Write("H");
-                caller.port.Write(BitConverter.GetBytes(pos), 0, 1);
+                caller.port.Write(BitConverter.GetBytes(reg), 0, 1);
                 caller.delay(caller.delH);
                 caller.rcvFlag = true;
                 caller.port.Write("r");      // the register of the display
@@ -740,23 +740,23 @@ namespace BrilaTec.Products
                 tmp[0] = caller.data[0];
 
                 sinChgTxt.Text = caller.byte2Hex(tmp);
-                if (pos < oledTxt.Length) { oledTxt[pos].Text = caller.byte2Hex(tmp); }
+                if (reg < oledTxt.Length) { oledTxt[reg].Text = caller.byte2Hex(tmp); }
 
                 if (caller.byte2Hex(tmp).Length < 2)
                 {
                     sinChgTxt.Text = "0" + caller.byte2Hex(tmp);
-                    oledTxt[pos].Text = "0" + caller.byte2Hex(tmp);
+                    oledTxt[reg].Text = "0" + caller.byte2Hex(tmp);
                 }
 
                 // A read of FF from register 0 is shown as 00.
-                if( pos == 0 && oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase) )   //most likely not going to be used
+                if( reg == 0 && oledTxt[0].Text.Equals("FF", StringComparison.OrdinalIgnoreCase) )   //most likely not going to be used
                 {
                     sinChgTxt.Text = "00";
                     oledTxt[0].Text = "00";
                 }
 
                 //Read from temp sensor and calculate the temprature to display
-                if (pos == 0x18)
+                if (reg == 0x18)
                 {
                     float tempC = 255;
                     // Converts the raw byte linearly onto 0 to 120 C: byte / 255 * 120, so 255
@@ -769,7 +769,7 @@ namespace BrilaTec.Products
                 }
 
                 //Special case for brightness slider
-                if (pos == 0x14)
+                if (reg == 0x14)
                 {
                     brightNum.Text = caller.byte2Hex(tmp);
                 }
@@ -797,7 +797,7 @@ namespace BrilaTec.Products
             if (dispAdd5CRad.Checked == true) { caller.port.Write("O"); } else { caller.port.Write("D"); }
             caller.delay(caller.delO);
 
-            int index = 0x00, pos = 0x00, btco = 0x00;
+            int index = 0x00, pos = 0x00, valLit = 0x00;
 
             // Indices 0 through 0x35 cover 54 boxes, so oledTxt must hold at least 54 entries;
             // setRegisters fills all of them.
@@ -812,9 +812,9 @@ namespace BrilaTec.Products
                 caller.delay(caller.delH);
                 // An empty or non-hex box is passed to hex2Int as is; only the first byte of the
                 // result is sent.
-                btco = caller.hex2Int(oledTxt[pos].Text);
+                valLit = caller.hex2Int(oledTxt[pos].Text);
                 caller.port.Write("J");
-                caller.port.Write(BitConverter.GetBytes(btco), 0, 1);
+                caller.port.Write(BitConverter.GetBytes(valLit), 0, 1);
                 caller.delay(caller.delJ);
                 caller.port.Write("W");
                 caller.delay(caller.delW);
@@ -935,12 +935,12 @@ namespace BrilaTec.Products
 
                 if (false == caller.waitForRead(2000)) { gammaReadBtn.Enabled = true; return; }
 
-                byte[] oldTmp = caller.data;
-                byte[] newTmp = caller.gammaData;
+                byte[] data = caller.data;
+                byte[] gammaRdData = caller.gammaData;
                 // Each gamma entry is 16 bits, rebuilt as high byte * 256 + low byte; caller.data
                 // holds the high byte and caller.gammaData the low byte, both set by the read that
                 // gammaRd requests. For example, 0x03 and 0x20 give 800.
-                gammaTxt[pos].Text = Convert.ToString((oldTmp[0] * (int)(0x00FF + 0x01)) + newTmp[0]);
+                gammaTxt[pos].Text = Convert.ToString((data[0] * (int)(0x00FF + 0x01)) + gammaRdData[0]);
             }
 
             caller.port.Write("M");
@@ -1008,8 +1008,8 @@ namespace BrilaTec.Products
             if (dispAdd5CRad.Checked == true) { caller.port.Write("O"); } else { caller.port.Write("D"); }
 
             // The temperature is read from register 0x18.
-            int pos = 0x18;
-            caller.port.Write("H" + Convert.ToChar(pos));
+            int reg = 0x18;
+            caller.port.Write("H" + Convert.ToChar(reg));
             caller.delay(caller.delH);
             caller.rcvFlag = true;
             caller.port.Write("r");      // the register of the display
