@@ -135,8 +135,8 @@ namespace BrilaTec.Products {
 		}
 
 		void cropTopNum_ValueChanged(object sender, EventArgs e) {
-			int height = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
-			screenPnl.Height = scrnSizeY - height;
+			int adjust = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
+			screenPnl.Height = scrnSizeY - adjust;
 			screenPnl.Top = Convert.ToInt32(pnlMargin + cropTopNum.Value);
 
 			if(dispAdd5CRad.Checked) {caller.port.Write("O");}
@@ -147,8 +147,8 @@ namespace BrilaTec.Products {
 		}
 
 		void cropBotNum_ValueChanged(object sender, EventArgs e) {
-			int height = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
-			screenPnl.Height = scrnSizeY - height;
+			int adjust = Convert.ToInt32(cropBotNum.Value + cropTopNum.Value);
+			screenPnl.Height = scrnSizeY - adjust;
 
 			if(dispAdd5CRad.Checked) {caller.port.Write("O");}
 			else {caller.port.Write("D");}
@@ -158,8 +158,8 @@ namespace BrilaTec.Products {
 		}
 
 		void cropLeftNum_ValueChanged(object sender, EventArgs e) {
-			int width = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
-			screenPnl.Width = scrnSizeX - width;
+			int adjust = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
+			screenPnl.Width = scrnSizeX - adjust;
 			screenPnl.Left = Convert.ToInt32(pnlMargin + cropLeftNum.Value);
 
 			if(dispAdd5CRad.Checked) {caller.port.Write("O");}
@@ -170,8 +170,8 @@ namespace BrilaTec.Products {
 		}
 
 		void cropRightNum_ValueChanged(object sender, EventArgs e) {
-			int width = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
-			screenPnl.Width = scrnSizeX - width;
+			int adjust = Convert.ToInt32(cropLeftNum.Value + cropRightNum.Value);
+			screenPnl.Width = scrnSizeX - adjust;
 
 			if(dispAdd5CRad.Checked) {caller.port.Write("O");}
 			else {caller.port.Write("D");}
