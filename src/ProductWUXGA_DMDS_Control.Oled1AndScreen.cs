@@ -422,21 +422,21 @@ namespace BrilaTec.Products
         {
             buttonXYPostRead.Enabled = false;
 
-            int x = 0x00;
-            int n = 0x00;
+            int offset = 0x00;
+            int cnt = 0x00;
             byte[] tmp = new byte[(int)0x01];
 
             caller.port.Write("F");
 
             int i;
             // The second display address uses register bases 0x10 higher than the first.
-            if (dispAdd5CRad.Checked == true) { x = 0x39; } else { x = 0x29; }
+            if (dispAdd5CRad.Checked == true) { offset = 0x39; } else { offset = 0x29; }
 
             // Four addresses are read; only the 1st (X) and 3rd (Y) bytes are kept. Assigning a
             // byte above the NumericUpDown's Maximum throws.
-            for (i = x; i <= x + 3; i++)
+            for (i = offset; i <= offset + 3; i++)
             {
-                n++;
+                cnt++;
                 caller.port.Write("H" + Convert.ToChar(i));
                 caller.rcvFlag = true;
                 caller.port.Write("r");
@@ -445,11 +445,11 @@ namespace BrilaTec.Products
 
                 tmp[0] = caller.data[0];
 
-                if (n == 1)
+                if (cnt == 1)
                 {
                     posXNum.Value = Convert.ToDecimal(tmp[0]);
                 }
-                else if (n == 3)
+                else if (cnt == 3)
                 {
                     posYNum.Value = Convert.ToDecimal(tmp[0]);
                 }
@@ -498,8 +498,8 @@ namespace BrilaTec.Products
         {
             buttonCropRead.Enabled = false;
 
-            int x = 0x00;
-            int n = 0x00;
+            int offset = 0x00;
+            int cnt = 0x00;
             byte[] tmp = new byte[(int)0x01];
 
             caller.port.Write("F");
@@ -509,14 +509,14 @@ namespace BrilaTec.Products
             int retries = 0;
 
             int i;
-            if (dispAdd5CRad.Checked == true) { x = 0x31; } else { x = 0x21; }
+            if (dispAdd5CRad.Checked == true) { offset = 0x31; } else { offset = 0x21; }
 
-            // Eight consecutive addresses are read, but only the 1st, 3rd, 5th and 7th (n = 1, 3,
+            // Eight consecutive addresses are read, but only the 1st, 3rd, 5th and 7th (cnt = 1, 3,
             // 5, 7) are used; the others are read and discarded. The base address depends on which
             // display address is selected.
-            for (i = x; i <= x + 7; i++)
+            for (i = offset; i <= offset + 7; i++)
             {
-                n++;
+                cnt++;
                 caller.port.Write("H" + Convert.ToChar( i ));
                 caller.delay(caller.delH);
                 caller.rcvFlag = true;
@@ -525,15 +525,15 @@ namespace BrilaTec.Products
                 if (false == caller.waitForRead(2000)) { buttonCropRead.Enabled = true; return; }
                 tmp[0] = caller.data[0];
 
-                if(n == 1) // Crop 1 Low Byte
+                if(cnt == 1) // Crop 1 Low Byte
                 {
                     this.cropLeftNum.Value = Convert.ToDecimal(tmp[0]);
                 }
-                else if ( n == 3 ) //Crop 1 High Byte
+                else if ( cnt == 3 ) //Crop 1 High Byte
                 {
                     // The read-back byte is taken as the low byte of a value above 1024, so right
                     // crop = 1279 - (1024 + byte); a byte of 200 gives 1279 - 1224 = 55. A result
-                    // of 0 or above 223 is treated as a bad read: both n and i step back so the
+                    // of 0 or above 223 is treated as a bad read: both cnt and i step back so the
                     // same address is read again, at most three times in all; after that the box
                     // keeps its value.
                     tempDecimal = 1279 - ((Convert.ToDecimal(tmp[0])) + (Convert.ToDecimal(1024)));
@@ -542,7 +542,7 @@ namespace BrilaTec.Products
                     {
                         if (++retries < 3)
                         {
-                            n--;
+                            cnt--;
                             i--;
                         }
                     }
@@ -551,11 +551,11 @@ namespace BrilaTec.Products
                         this.cropRightNum.Value = tempDecimal;
                     }
                 }
-                else if ( n == 5 ) //Crop 2 Low Word
+                else if ( cnt == 5 ) //Crop 2 Low Word
                 {
                     this.cropTopNum.Value = Convert.ToDecimal(tmp[0]);
                 }
-                else if ( n == 7 ) //Crop 2 High Word
+                else if ( cnt == 7 ) //Crop 2 High Word
                 {
                     // Bottom crop is computed the same way against 1023 with a 768 base; a byte of
                     // 200 gives 1023 - 968 = 55. Unlike the right side there is no range check or
@@ -570,20 +570,20 @@ namespace BrilaTec.Products
 
         private void buttonReadCropValues_Click(object sender, EventArgs e)
         {
-            int x = 0x00;
-            int n = 0x00;
+            int offset = 0x00;
+            int cnt = 0x00;
             caller.port.Write("D");
             caller.delay(caller.delO);
             caller.port.Write("M");
             caller.delay(caller.delM);
 
             // Seven addresses are dumped to the message box using "E" reads instead of "r".
-            if (dispAdd5CRad.Checked == true) { x = 0x6C; } else { x = 0x64; }
+            if (dispAdd5CRad.Checked == true) { offset = 0x6C; } else { offset = 0x64; }
 
             int i;
-            for (i = x; i <= x + 6; i++)
+            for (i = offset; i <= offset + 6; i++)
             {
-                n++;
+                cnt++;
                 caller.port.Write("H" + Convert.ToChar(i));
                 caller.rcvFlag = true;
                 caller.port.Write("E");
