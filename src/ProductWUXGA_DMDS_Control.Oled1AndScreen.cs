@@ -424,7 +424,7 @@ namespace BrilaTec.Products
 
             int offset = 0x00;
             int cnt = 0x00;
-            byte[] tmp = new byte[(int)0x01];
+            byte[] tmp = new byte[0x01];
 
             caller.port.Write("F");
 
@@ -500,7 +500,7 @@ namespace BrilaTec.Products
 
             int offset = 0x00;
             int cnt = 0x00;
-            byte[] tmp = new byte[(int)0x01];
+            byte[] tmp = new byte[0x01];
 
             caller.port.Write("F");
             caller.delay(caller.delO);
@@ -536,7 +536,7 @@ namespace BrilaTec.Products
                     // of 0 or above 223 is treated as a bad read: both cnt and i step back so the
                     // same address is read again, at most three times in all; after that the box
                     // keeps its value.
-                    tempDecimal = 1279 - ((Convert.ToDecimal(tmp[0])) + (Convert.ToDecimal(1024)));
+                    tempDecimal = 1279 - ((Convert.ToDecimal(tmp[0])) + 1024);
 
                     if(tempDecimal == 0 || tempDecimal > 223)
                     {
@@ -560,7 +560,7 @@ namespace BrilaTec.Products
                     // Bottom crop is computed the same way against 1023 with a 768 base; a byte of
                     // 200 gives 1023 - 968 = 55. Unlike the right side there is no range check or
                     // retry here, so an out-of-range result goes straight to the control's Value.
-                    this.cropBotNum.Value = 1023 - ((Convert.ToDecimal(768)) + (Convert.ToDecimal(tmp[0])));
+                    this.cropBotNum.Value = 1023 - (768 + (Convert.ToDecimal(tmp[0])));
                 }
             }
 
@@ -940,7 +940,7 @@ namespace BrilaTec.Products
                 // Each gamma entry is 16 bits, rebuilt as high byte * 256 + low byte; caller.data
                 // holds the high byte and caller.gammaData the low byte, both set by the read that
                 // gammaRd requests. For example, 0x03 and 0x20 give 800.
-                gammaTxt[pos].Text = Convert.ToString((data[0] * (int)(0x00FF + 0x01)) + gammaRdData[0]);
+                gammaTxt[pos].Text = Convert.ToString((data[0] * (0x00FF + 0x01)) + gammaRdData[0]);
             }
 
             caller.port.Write("M");

@@ -321,7 +321,7 @@ namespace BrilaTec.Products {
 			gammaSystemBtn.Enabled = false;
 
 			int lsb, msb;
-			decimal data = Convert.ToDecimal(SystemGammaNum.Value)*100;
+			decimal data = SystemGammaNum.Value*100;
 			msb = (int)(data / 256);
 			lsb = (int)(data - (msb * 256));
 
@@ -707,7 +707,7 @@ namespace BrilaTec.Products {
 			gammaSystemBtn2.Enabled = false;
 
 			int lsb, msb;
-			decimal data = Convert.ToDecimal(SystemGammaNum2.Value)*100;
+			decimal data = SystemGammaNum2.Value*100;
 			msb = (int)(data / 256);
 			lsb = (int)(data - (msb * 256));
 
