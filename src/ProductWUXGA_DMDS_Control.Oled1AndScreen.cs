@@ -215,8 +215,7 @@ namespace BrilaTec.Products
 
             caller.delay(caller.delF);
 
-            // The initial 0x20 equals the loop start, so the loop's own assignment is what counts.
-            int i = 0x20;
+            int i;
 
             // Reads addresses 32 to 60 inclusive, one byte each; a 2 second timeout aborts the
             // sweep without the closing "M".
@@ -571,7 +570,6 @@ namespace BrilaTec.Products
         private void buttonReadCropValues_Click(object sender, EventArgs e)
         {
             int offset = 0x00;
-            int cnt = 0x00;
             caller.port.Write("D");
             caller.delay(caller.delO);
             caller.port.Write("M");
@@ -583,7 +581,6 @@ namespace BrilaTec.Products
             int i;
             for (i = offset; i <= offset + 6; i++)
             {
-                cnt++;
                 caller.port.Write("H" + Convert.ToChar(i));
                 caller.rcvFlag = true;
                 caller.port.Write("E");
