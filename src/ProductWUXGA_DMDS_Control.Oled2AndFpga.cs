@@ -321,9 +321,9 @@ namespace BrilaTec.Products {
 			gammaSystemBtn.Enabled = false;
 
 			int lsb, msb;
-			decimal data = SystemGammaNum.Value*100;
-			msb = (int)(data / 256);
-			lsb = (int)(data - (msb * 256));
+			decimal gammaValue = SystemGammaNum.Value*100;
+			msb = (int)(gammaValue / 256);
+			lsb = (int)(gammaValue - (msb * 256));
 
 			caller.port.Write("O");
 			caller.delay(caller.delO);
@@ -707,9 +707,9 @@ namespace BrilaTec.Products {
 			gammaSystemBtn2.Enabled = false;
 
 			int lsb, msb;
-			decimal data = SystemGammaNum2.Value*100;
-			msb = (int)(data / 256);
-			lsb = (int)(data - (msb * 256));
+			decimal gammaValue = SystemGammaNum2.Value*100;
+			msb = (int)(gammaValue / 256);
+			lsb = (int)(gammaValue - (msb * 256));
 
 			caller.port.Write("D");
 			caller.delay(caller.delO);
