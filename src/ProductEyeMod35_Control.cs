@@ -245,7 +245,7 @@ namespace BrilaTec.Products {
                 caller.delay(50);
             }
 
-            CSumInt = (((int)CheckSum[1]) << 8) | (int)CheckSum[0];
+            CSumInt = (CheckSum[1] << 8) | CheckSum[0];
             caller.delay(350);
             return true;
         }
