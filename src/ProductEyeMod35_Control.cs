@@ -132,26 +132,26 @@ namespace BrilaTec.Products {
 
             byte[] buffer = new byte[10];
             byte[] buffer2 = new byte[6];
-            int x = 0;
+            int address = 0;
 
             if ((Reg > 0x00) && (Reg < 0x0A))
             {
-                x = Reg - 0x01 + 32;
+                address = Reg - 0x01 + 32;
             }
             else if ((Reg > 0x09) && (Reg < 0x20))
             {
-                x = Reg - 0x06 + 32;
+                address = Reg - 0x06 + 32;
             }
             else if ((Reg > 0x43) && (Reg < 0x4A))
             {
-                x = Reg - 0x30 + 32;
+                address = Reg - 0x30 + 32;
             }
 
             //Command Value for EEProm Write
             buffer[0] = 0x02;
             buffer[1] = 0x23;
             buffer[2] = 0x07;
-            buffer[3] = (byte)x; // Address
+            buffer[3] = (byte)address; // Address
             buffer[4] = Value;
             buffer[5] = 0x3e; //Checksum low byte
             buffer[6] = (byte)CSumInt;
