@@ -131,7 +131,6 @@ namespace BrilaTec.Products {
         {
 
             byte[] buffer = new byte[10];
-            byte[] buffer2 = new byte[6];
             int address = 0;
 
             if ((Reg > 0x00) && (Reg < 0x0A))
