@@ -1,4 +1,3 @@
-#pragma warning disable 109
 namespace BrilaTec.Products {
 	public class ProductEyeMod35_Control : System.Windows.Forms.UserControl, IProduct_Control {
 		public delegate void MyDelegate(string s);
@@ -1834,4 +1833,3 @@ namespace BrilaTec.Products {
 		}
 	}
 }
-#pragma warning restore 109
