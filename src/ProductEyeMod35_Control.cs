@@ -1,4 +1,3 @@
-#pragma warning disable 109
 namespace BrilaTec.Products {
 	public class ProductEyeMod35_Control : System.Windows.Forms.UserControl, IProduct_Control {
 		public delegate void MyDelegate(string s);
@@ -131,27 +130,26 @@ namespace BrilaTec.Products {
         {
 
             byte[] buffer = new byte[10];
-            byte[] buffer2 = new byte[6];
-            int x = 0;
+            int address = 0;
 
             if ((Reg > 0x00) && (Reg < 0x0A))
             {
-                x = Reg - 0x01 + 32;
+                address = Reg - 0x01 + 32;
             }
             else if ((Reg > 0x09) && (Reg < 0x20))
             {
-                x = Reg - 0x06 + 32;
+                address = Reg - 0x06 + 32;
             }
             else if ((Reg > 0x43) && (Reg < 0x4A))
             {
-                x = Reg - 0x30 + 32;
+                address = Reg - 0x30 + 32;
             }
 
             //Command Value for EEProm Write
             buffer[0] = 0x02;
             buffer[1] = 0x23;
             buffer[2] = 0x07;
-            buffer[3] = (byte)x; // Address
+            buffer[3] = (byte)address; // Address
             buffer[4] = Value;
             buffer[5] = 0x3e; //Checksum low byte
             buffer[6] = (byte)CSumInt;
@@ -245,7 +243,7 @@ namespace BrilaTec.Products {
                 caller.delay(50);
             }
 
-            CSumInt = (((int)CheckSum[1]) << 8) | (int)CheckSum[0];
+            CSumInt = (CheckSum[1] << 8) | CheckSum[0];
             caller.delay(350);
             return true;
         }
@@ -1835,4 +1833,3 @@ namespace BrilaTec.Products {
 		}
 	}
 }
-#pragma warning restore 109
