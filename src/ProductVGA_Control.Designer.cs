@@ -81,7 +81,7 @@ namespace BrilaTec.Products
             this.brightNum = new System.Windows.Forms.NumericUpDown();
             this.oled52Txt = new System.Windows.Forms.TextBox();
             this.label58 = new System.Windows.Forms.Label();
-            this.oled450Txt = new System.Windows.Forms.TextBox();
+            this.oled50Txt = new System.Windows.Forms.TextBox();
             this.label59 = new System.Windows.Forms.Label();
             this.oled51Txt = new System.Windows.Forms.TextBox();
             this.label45 = new System.Windows.Forms.Label();
@@ -776,7 +776,7 @@ namespace BrilaTec.Products
             this.oledGrp.Controls.Add(this.brightGrp);
             this.oledGrp.Controls.Add(this.oled52Txt);
             this.oledGrp.Controls.Add(this.label58);
-            this.oledGrp.Controls.Add(this.oled450Txt);
+            this.oledGrp.Controls.Add(this.oled50Txt);
             this.oledGrp.Controls.Add(this.label59);
             this.oledGrp.Controls.Add(this.oled51Txt);
             this.oledGrp.Controls.Add(this.label45);
@@ -1272,13 +1272,13 @@ namespace BrilaTec.Products
             this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label58.UseCompatibleTextRendering = true;
             //
-            // oled450Txt
+            // oled50Txt
             //
-            this.oled450Txt.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.oled450Txt.Location = new System.Drawing.Point(545, 286);
-            this.oled450Txt.Name = "oled450Txt";
-            this.oled450Txt.Size = new System.Drawing.Size(37, 20);
-            this.oled450Txt.TabIndex = 122;
+            this.oled50Txt.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.oled50Txt.Location = new System.Drawing.Point(545, 286);
+            this.oled50Txt.Name = "oled50Txt";
+            this.oled50Txt.Size = new System.Drawing.Size(37, 20);
+            this.oled50Txt.TabIndex = 122;
             //
             // label59
             //

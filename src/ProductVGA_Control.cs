@@ -211,7 +211,7 @@ namespace BrilaTec.Products
           private System.Windows.Forms.Label label57;
           private System.Windows.Forms.TextBox oled52Txt;
           private System.Windows.Forms.Label label58;
-          private System.Windows.Forms.TextBox oled450Txt;
+          private System.Windows.Forms.TextBox oled50Txt;
           private System.Windows.Forms.Label label59;
           private System.Windows.Forms.TextBox oled51Txt;
           private System.Windows.Forms.Label label45;
@@ -282,10 +282,9 @@ namespace BrilaTec.Products
         }
 
         private void ProductVGA_Control_Load(object sender, EventArgs e) {
-            // The order of this array sets the index that setRegisters uses: index i is register
-            // i, and oled450Txt holds register 50.
+            // The order of this array sets the index that setRegisters uses: index i is register i.
             oledTxt = new[] {
-                oled0Txt, oled1Txt, oled2Txt, oled3Txt, oled4Txt, oled5Txt, oled6Txt, oled7Txt, oled8Txt, oled9Txt, oled10Txt, oled11Txt, oled12Txt, oled13Txt, oled14Txt, oled15Txt, oled16Txt, oled17Txt, oled18Txt, oled19Txt, oled20Txt, oled21Txt, oled22Txt, oled23Txt, oled24Txt, oled25Txt, oled26Txt, oled27Txt, oled28Txt, oled29Txt, oled30Txt, oled31Txt, oled32Txt, oled33Txt, oled34Txt, oled35Txt, oled36Txt, oled37Txt, oled38Txt, oled39Txt, oled40Txt, oled41Txt, oled42Txt, oled43Txt, oled44Txt, oled45Txt, oled46Txt, oled47Txt, oled48Txt, oled49Txt, oled450Txt, oled51Txt, oled52Txt, oled53Txt
+                oled0Txt, oled1Txt, oled2Txt, oled3Txt, oled4Txt, oled5Txt, oled6Txt, oled7Txt, oled8Txt, oled9Txt, oled10Txt, oled11Txt, oled12Txt, oled13Txt, oled14Txt, oled15Txt, oled16Txt, oled17Txt, oled18Txt, oled19Txt, oled20Txt, oled21Txt, oled22Txt, oled23Txt, oled24Txt, oled25Txt, oled26Txt, oled27Txt, oled28Txt, oled29Txt, oled30Txt, oled31Txt, oled32Txt, oled33Txt, oled34Txt, oled35Txt, oled36Txt, oled37Txt, oled38Txt, oled39Txt, oled40Txt, oled41Txt, oled42Txt, oled43Txt, oled44Txt, oled45Txt, oled46Txt, oled47Txt, oled48Txt, oled49Txt, oled50Txt, oled51Txt, oled52Txt, oled53Txt
             };
             // setFPGA writes by index into this array in this order: state, video mode, address,
             // low data, high data, LUT ready, sync polarity, ramp control.

@@ -39,14 +39,14 @@ namespace BrilaTec.Tests
             using (Board board = new Board("VGA"))
             {
                 Select(board, "oledCmb", "720P");
-                string[] written = Enumerable.Range(0, 52).Select(i => Box(board, i == 50 ? "oled450Txt" : "oled" + i + "Txt").Text).ToArray();
+                string[] written = Enumerable.Range(0, 52).Select(i => Box(board, "oled" + i + "Txt").Text).ToArray();
                 board.Click("oledWriteBtn");
                 Assert.Contains("board: H0A\nboard: J02\nboard: W\n", board.Lines.Replace("\r", ""));
                 Select(board, "oledCmb", "DVGA");
                 // Register 0 reading FF is shown as 00.
                 board.Store('O', 0, 0xFF);
                 board.Click("oledReadBtn");
-                string[] read = Enumerable.Range(0, 52).Select(i => Box(board, i == 50 ? "oled450Txt" : "oled" + i + "Txt").Text.ToUpper()).ToArray();
+                string[] read = Enumerable.Range(0, 52).Select(i => Box(board, "oled" + i + "Txt").Text.ToUpper()).ToArray();
                 Assert.Equal(new[] { "00" }.Concat(written.Skip(1)), read);
             }
         }
